@@ -18,6 +18,16 @@ namespace ReceitaVirtual
         }
 
         /// <summary>
+        /// The sliders start at the brightness and contrast saved in CONFIG.
+        /// </summary>
+        private void FrmLogin_Load(object sender, EventArgs e)
+        {
+            Configuracao Cfg = new Configuracao();
+            trBrilho.Value = Cfg.Brilho;
+            trContraste.Value = Cfg.Contraste;
+        }
+
+        /// <summary>
         /// Only the cancel buttons set this to true. The confirm path leaves it false, and the
         /// caller checks it after ShowDialog.
         /// </summary>

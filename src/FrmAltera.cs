@@ -49,7 +49,7 @@ namespace ReceitaVirtual
             // configured image folder plus that name plus ".jpg".
             NomeImagem = Scan.ScaneiaAltera(NomeImagem);
             Configuracao Inic = new Configuracao();
-            pScaneado.ImageLocation = Inic.PathImagens + "\\" + NomeImagem + ".jpg";
+            pScaneado.ImageLocation = System.IO.Path.Combine(Inic.PathImagens, NomeImagem + ".jpg");
         }
 
        
@@ -156,7 +156,7 @@ namespace ReceitaVirtual
                 int brilho = f.trContraste.Value;
                 NomeImagem = Scan.ScaneiaAjustaAltera(NomeImagem,0, contraste, brilho);
                 Configuracao Inic = new Configuracao();
-                pScaneado.ImageLocation = Inic.PathImagens + "\\" + NomeImagem + ".jpg";
+                pScaneado.ImageLocation = System.IO.Path.Combine(Inic.PathImagens, NomeImagem + ".jpg");
             }
             catch (Exception)
             {

@@ -34,7 +34,7 @@ namespace ReceitaVirtual
         /// </summary>
         public void CarregaImagem(){
             Configuracao conf = new Configuracao();
-            pDocumento.ImageLocation = conf.PathImagens + "\\" + NomeImagem + ".jpg";
+            pDocumento.ImageLocation = System.IO.Path.Combine(conf.PathImagens, NomeImagem + ".jpg");
         }
 
         private void pImprimeOn_MouseLeave(object sender, EventArgs e)

@@ -52,7 +52,7 @@ namespace ReceitaVirtual
             Configuracao C = new Configuracao();
             // ImageLocation makes the preview load the JPEG from the configured image folder, so
             // the file must already exist under that name when the scan returns.
-            pScaneado.ImageLocation = C.PathImagens + @"\" + this.NomeImagem + ".jpg";
+            pScaneado.ImageLocation = System.IO.Path.Combine(C.PathImagens, this.NomeImagem + ".jpg");
 
         }
         
@@ -173,7 +173,7 @@ namespace ReceitaVirtual
                 // the first scan.
                 NomeImagem = Scan.ScaneiaAjusta(this.UltimoCodigo, 0, nBrilho, nContraste);
                 Configuracao C = new Configuracao();
-                pScaneado.ImageLocation = C.PathImagens + @"\" + this.NomeImagem + ".jpg";
+                pScaneado.ImageLocation = System.IO.Path.Combine(C.PathImagens, this.NomeImagem + ".jpg");
             }
             catch (Exception)
             {

@@ -68,7 +68,7 @@ namespace ReceitaVirtual
             Configuracao config = new Configuracao();
             // The preview reads the file from disk, so the path must match where Scan writes it
             // under PathImagens.
-            pScaneado.ImageLocation = config.PathImagens + "\\" + NomeImagem + ".jpg";
+            pScaneado.ImageLocation = System.IO.Path.Combine(config.PathImagens, NomeImagem + ".jpg");
         }
 
         private void pGravaRecOn_MouseLeave(object sender, EventArgs e)
@@ -279,7 +279,7 @@ namespace ReceitaVirtual
                 // later save stores the adjusted file.
                 NomeImagem = Scan.ScaneiaAjusta(UltimoCodigo, 0, brilho, contraste);
                 Configuracao config = new Configuracao();
-                pScaneado.ImageLocation = config.PathImagens + "\\" + NomeImagem + ".jpg";
+                pScaneado.ImageLocation = System.IO.Path.Combine(config.PathImagens, NomeImagem + ".jpg");
             }
             catch (Exception)
             {

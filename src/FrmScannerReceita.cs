@@ -50,7 +50,7 @@ namespace ReceitaVirtual
 
             // The preview path is rebuilt from the configured image folder plus the name the scan
             // returned, with a ".jpg" suffix added here.
-            pScaneado.ImageLocation = q.PathImagens + @"\" + NomeImagem + ".jpg";
+            pScaneado.ImageLocation = System.IO.Path.Combine(q.PathImagens, NomeImagem + ".jpg");
 
 
         }
@@ -177,7 +177,7 @@ namespace ReceitaVirtual
                 Configuracao q = new Configuracao();
 
 
-                pScaneado.ImageLocation = q.PathImagens + @"\" + NomeImagem + ".jpg";
+                pScaneado.ImageLocation = System.IO.Path.Combine(q.PathImagens, NomeImagem + ".jpg");
 
                 
             }

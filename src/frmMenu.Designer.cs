@@ -293,6 +293,7 @@ namespace ReceitaVirtual
             // 
             // TimerVersao
             // 
+            this.TimerVersao.Enabled = true;
             this.TimerVersao.Interval = 180000;
             this.TimerVersao.Tick += new System.EventHandler(this.TimerVersao_Tick);
             // 

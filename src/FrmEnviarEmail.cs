@@ -1,0 +1,10 @@
+// PENDING: shell with only the members the first commit touches; finished in its own issue.
+using System.Windows.Forms;
+
+namespace ReceitaVirtual
+{
+    public class FrmEnviarEmail : Form
+    {
+        public string NomeImagem;
+    }
+}

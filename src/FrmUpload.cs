@@ -1,0 +1,11 @@
+// PENDING: shell with only the members the first commit touches; finished in its own issue.
+using System.Windows.Forms;
+
+namespace ReceitaVirtual
+{
+    public class FrmUpload : Form
+    {
+        public void Pesquisar() { }
+        public void Upload() { }
+    }
+}

@@ -1,0 +1,59 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Data.SqlServerCe;
+
+namespace ReceitaVirtual.Tests
+{
+    /// <summary>
+    /// Each test starts from its own bd/recvirtual.sdf, made from src/bd/recvirtual.sql beside the program's assembly.
+    /// </summary>
+    static class Banco
+    {
+        public static string Pasta { get { return Path.GetDirectoryName(typeof(Scan).Assembly.Location); } }
+
+        public static string Raiz
+        {
+            get
+            {
+                string d = Pasta;
+                while (!File.Exists(Path.Combine(d, "src", "bd", "recvirtual.sql")))
+                    d = Path.GetDirectoryName(d);
+                return d;
+            }
+        }
+
+        public static void Novo(string sqlExtra = "")
+        {
+            Directory.CreateDirectory(Path.Combine(Pasta, "bd"));
+            string arquivo = Path.Combine(Pasta, "bd", "recvirtual.sdf");
+            File.Delete(arquivo);
+            Sqlite(arquivo, File.ReadAllText(Path.Combine(Raiz, "src", "bd", "recvirtual.sql")) + sqlExtra);
+        }
+
+        public static void Sqlite(string arquivo, string sql)
+        {
+            ProcessStartInfo psi = new ProcessStartInfo("sqlite3", "\"" + arquivo + "\"") { RedirectStandardInput = true, UseShellExecute = false };
+            using (Process p = Process.Start(psi))
+            {
+                p.StandardInput.Write(sql);
+                p.StandardInput.Close();
+                p.WaitForExit();
+            }
+        }
+
+        /// <summary>
+        /// The first column of the first row of a query on the test database.
+        /// </summary>
+        public static object Valor(string sql)
+        {
+            SqlCeConnection con = new SqlCeConnection(Scan.GetStrConnectMono());
+            con.Open();
+            SqlCeCommand cmd = con.CreateCommand();
+            cmd.CommandText = sql;
+            object v = cmd.ExecuteScalar();
+            con.Close();
+            return v;
+        }
+    }
+}
