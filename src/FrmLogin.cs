@@ -92,6 +92,7 @@ namespace ReceitaVirtual {
                     Av.lbNome.Text = "Código do Cliente Desativado.";
                     Av.ShowDialog();
                     Application.Exit();
+                    return;
                 }
             }
             if (TxtCodigo.Text == C.CodigoCliente && TxtSenha.Text == C.Senha) {
@@ -135,6 +136,7 @@ namespace ReceitaVirtual {
                     Scan.RemoveTemVersao();
 
                     Application.Exit();
+                    return;
                 }
             }
 
