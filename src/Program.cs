@@ -30,6 +30,9 @@ namespace ReceitaVirtual
                 // of Application.Run.
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
+                // Under Mono, Application.Exit called from inside a modal screen ends only that screen's loop:
+                // the process ends once no form is left open.
+                Application.Idle += (s, e) => { if (Application.OpenForms.Count == 0) Environment.Exit(0); };
                 Application.Run(new FrmLogin());
             }
         }
