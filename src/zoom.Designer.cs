@@ -62,6 +62,7 @@ namespace ReceitaVirtual
             this.Name = "zoom";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Zoom";
+            this.Load += new System.EventHandler(this.zoom_Load);
             this.pnZoom.ResumeLayout(false);
             this.pnZoom.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.picZoom)).EndInit();
