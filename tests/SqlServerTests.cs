@@ -1,0 +1,72 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Windows.Forms;
+using Mono.Data.Sqlite;
+using Xunit;
+
+namespace ReceitaVirtual.Tests
+{
+    public class SqlServerTests
+    {
+        static void Chama(object form, string metodo, params object[] args)
+        {
+            form.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+        }
+
+        [Fact]
+        public void FrmDocumentosGravaNoServidorSqlQuandoUsaSql()
+        {
+            Banco.Novo();
+            TcpListener livre = new TcpListener(IPAddress.Loopback, 0);
+            livre.Start();
+            int porta = ((IPEndPoint)livre.LocalEndpoint).Port;
+            livre.Stop();
+            string arquivo = Path.Combine(Path.GetTempPath(), "sqlserver-teste-" + porta + ".db");
+            File.Delete(arquivo);
+            Process servidor = Process.Start(new ProcessStartInfo("/usr/bin/python3",
+                "\"" + Path.Combine(Banco.Raiz, "stubs", "SqlServer", "sqlserver.py") + "\" " + porta + " \"" + arquivo + "\"") { UseShellExecute = false });
+            try
+            {
+                for (int i = 0; i < 50; i++)
+                    try { new TcpClient("127.0.0.1", porta).Close(); break; }
+                    catch (SocketException) { System.Threading.Thread.Sleep(100); }
+                Configuracao c = new Configuracao();
+                c.UsaSql = 1;
+                c.EnderecoServidor = "127.0.0.1," + porta;
+                c.UsuarioSql = "sa";
+                c.SenhaSql = "senha";
+                c.Salvar();
+
+                FrmDocumentos f = new FrmDocumentos();
+                Chama(f, "button2_Click", null, EventArgs.Empty);
+                Assert.Equal("10", ((TextBox)f.Controls.Find("TxTCod", true)[0]).Text);
+                ((TextBox)f.Controls.Find("TxtDescricao", true)[0]).Text = "laudo";
+                Chama(f, "button1_Click", null, EventArgs.Empty);
+                Assert.Equal(11, ((ListView)f.Controls.Find("lstDocumentos", true)[0]).Items.Count);
+                Scan.InsereImagem(10, 1, "1_10_x");
+                Assert.True((bool)f.GetType().GetMethod("EstaUsando", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { 10 }));
+
+                using (SqliteConnection con = new SqliteConnection("Data Source=" + arquivo))
+                {
+                    con.Open();
+                    SqliteCommand cmd = con.CreateCommand();
+                    cmd.CommandText = "SELECT DESCRICAO FROM DOCUMENTOS WHERE CODIGO = 10";
+                    Assert.Equal("LAUDO", cmd.ExecuteScalar());
+                    cmd.CommandText = "SELECT COUNT(*) FROM IMAGENS WHERE IN_TIPO = 10";
+                    Assert.Equal(1L, cmd.ExecuteScalar());
+                }
+                Assert.Equal(0, Banco.Valor("SELECT COUNT(*) FROM DOCUMENTOS WHERE CODIGO = 10"));
+                Assert.Equal(0, Banco.Valor("SELECT COUNT(*) FROM IMAGENS"));
+            }
+            finally
+            {
+                servidor.Kill();
+                File.Delete(arquivo);
+            }
+        }
+    }
+}
