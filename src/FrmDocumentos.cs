@@ -233,6 +233,7 @@ namespace ReceitaVirtual
                 button1.Text = "GRAVAR";
                 button1.Visible = true;
                 button3.Text = "REMOVER";
+                button3.Visible = true;
                 NovoDocumento = false;
             }
         }

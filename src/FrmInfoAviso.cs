@@ -1,23 +1,96 @@
-// PENDING: shell with only the members the first commit touches; finished in its own issue.
+using System;
 using System.Windows.Forms;
 
 namespace ReceitaVirtual
 {
-    public class FrmInfoAviso : Form
+    /// <summary>
+    /// One call-back of FrmPesquisaAviso: the customer's data, the prescription image and the outcome of the
+    /// call. Saving writes STATUS and DT_AVISO to the AVISO row Index.
+    /// </summary>
+    public partial class FrmInfoAviso : Form
     {
-        public TextBox TxtNome = new TextBox();
-        public TextBox TxtFone = new TextBox();
-        public TextBox TxtCpf = new TextBox();
-        public TextBox TxtDate = new TextBox();
-        public CheckBox ChkAvisado = new CheckBox();
-        public CheckBox chkDeixarRecado = new CheckBox();
-        public CheckBox chkErrado = new CheckBox();
-        public CheckBox chkMaisTarde = new CheckBox();
-        public CheckBox chkNaoAtendeu = new CheckBox();
         public string NomeImagem;
         public int CodigoReceita;
         public int Index;
         public string NumCpf;
-        public void CarregaImagem() { }
+
+        public FrmInfoAviso()
+        {
+            InitializeComponent();
+        }
+
+        public void CarregaImagem()
+        {
+            Configuracao conf = new Configuracao();
+            pImagem.ImageLocation = System.IO.Path.Combine(conf.PathImagens, NomeImagem + ".jpg");
+        }
+
+        private void btGravar_Click(object sender, EventArgs e)
+        {
+            // The codes FrmPesquisaAviso lists; no box checked leaves the call as new (0).
+            int Status = 0;
+            if (ChkAvisado.Checked)
+                Status = 99;
+            if (chkDeixarRecado.Checked)
+                Status = 2;
+            if (chkErrado.Checked)
+                Status = 3;
+            if (chkMaisTarde.Checked)
+                Status = 4;
+            if (chkNaoAtendeu.Checked)
+                Status = 5;
+            DateTime Data = DateTime.Parse(TxtDate.Text);
+            Scan.Executa("UPDATE AVISO SET STATUS = @status, DT_AVISO = @data WHERE [INDEX] = @index",
+                "@status", Status, "@data", Data.ToString("yyyy-MM-dd"), "@index", Index);
+            Close();
+        }
+
+        private void btVoltar_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        /// <summary>
+        /// As in FrmPesquisaAviso, clicking a box clears the other four, so at most one stays checked.
+        /// </summary>
+        private void ChkAvisado_Click(object sender, EventArgs e)
+        {
+            chkDeixarRecado.Checked = false;
+            chkErrado.Checked = false;
+            chkMaisTarde.Checked = false;
+            chkNaoAtendeu.Checked = false;
+        }
+
+        private void chkDeixarRecado_Click(object sender, EventArgs e)
+        {
+            ChkAvisado.Checked = false;
+            chkErrado.Checked = false;
+            chkMaisTarde.Checked = false;
+            chkNaoAtendeu.Checked = false;
+        }
+
+        private void chkErrado_Click(object sender, EventArgs e)
+        {
+            ChkAvisado.Checked = false;
+            chkDeixarRecado.Checked = false;
+            chkMaisTarde.Checked = false;
+            chkNaoAtendeu.Checked = false;
+        }
+
+        private void chkMaisTarde_Click(object sender, EventArgs e)
+        {
+            ChkAvisado.Checked = false;
+            chkDeixarRecado.Checked = false;
+            chkErrado.Checked = false;
+            chkNaoAtendeu.Checked = false;
+        }
+
+        private void chkNaoAtendeu_Click(object sender, EventArgs e)
+        {
+            ChkAvisado.Checked = false;
+            chkDeixarRecado.Checked = false;
+            chkErrado.Checked = false;
+            chkMaisTarde.Checked = false;
+        }
     }
 }
