@@ -62,9 +62,6 @@ namespace ReceitaVirtual
                 Scanner.cmbTipoDocumento.Text = item.Text;
                 Scanner.ShowDialog();
             } while (!Scanner.Fechar);
-            // Under Mono a dialog that ends by hiding never enables again the forms it disabled, and a
-            // disabled form's Close would then leave the menu disabled too.
-            Enabled = true;
             Close();
         }
 

@@ -57,6 +57,7 @@ namespace ReceitaVirtual
 
             Form FFrmImagem = new FrmImagem();
             (FFrmImagem as FrmImagem).NomeImagem = NomeImagem;
+            (FFrmImagem as FrmImagem).CodigoReceita = Convert.ToInt32(lstPesquisa.SelectedItems[0].SubItems[1].Text);
             // A row painted LightGray opens the image with Vencida set.
             if (lstPesquisa.SelectedItems[0].BackColor == Color.LightGray)
             {

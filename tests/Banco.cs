@@ -36,7 +36,8 @@ namespace ReceitaVirtual.Tests
             ProcessStartInfo psi = new ProcessStartInfo("sqlite3", "\"" + arquivo + "\"") { RedirectStandardInput = true, UseShellExecute = false };
             using (Process p = Process.Start(psi))
             {
-                p.StandardInput.Write(sql);
+                byte[] texto = System.Text.Encoding.UTF8.GetBytes(sql);
+                p.StandardInput.BaseStream.Write(texto, 0, texto.Length);
                 p.StandardInput.Close();
                 p.WaitForExit();
             }
