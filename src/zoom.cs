@@ -14,8 +14,8 @@ namespace ReceitaVirtual
         }
 
         /// <summary>
-        /// Under Mono an image already shown by another picture box is not drawn in a second one, so zoom
-        /// shows its own copy of the image it was given.
+        /// Mono's libgdiplus here paints nothing for a 24-bit image drawn at its own size (a scanned JPEG is
+        /// 24-bit), so the picture is shown as a 32-bit copy.
         /// </summary>
         private void zoom_Load(object sender, EventArgs e)
         {
