@@ -86,6 +86,8 @@ namespace ReceitaVirtual
         private void pCancelOn_Click_1(object sender, EventArgs e)
         {
             Cancelou = true;
+            // Under Mono only a DialogResult re-enables the scan screen this dialog disabled.
+            this.DialogResult = DialogResult.Cancel;
             this.Hide();
         }
 
@@ -94,6 +96,7 @@ namespace ReceitaVirtual
         /// </summary>
         private void pLoginOn_Click_1(object sender, EventArgs e)
         {
+            this.DialogResult = DialogResult.OK;
             this.Hide();
         }
     }

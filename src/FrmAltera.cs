@@ -105,6 +105,8 @@ namespace ReceitaVirtual
         {
             Scan.AlteraImagem(0, CodigoReceita, NomeImagem);
             SalvaeVolta = true;
+            // Under Mono only a DialogResult re-enables the screens this dialog disabled.
+            this.DialogResult = DialogResult.OK;
             this.Hide();
         }
 

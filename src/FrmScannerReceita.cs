@@ -114,8 +114,10 @@ namespace ReceitaVirtual
             Scan.InsereImagem(0, UltimoCodigo, NomeImagem);
             
             // The form is hidden rather than closed, so the caller can still read SalvaeVolta
-            // after the dialog returns.
+            // after the dialog returns. Under Mono only a DialogResult re-enables the screens this
+            // dialog disabled; a bare Hide leaves them disabled and unable to close.
             SalvaeVolta = true;
+            this.DialogResult = DialogResult.OK;
             this.Hide();
 
         }
