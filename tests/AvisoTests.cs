@@ -19,9 +19,9 @@ namespace ReceitaVirtual.Tests
         {
             Banco.Novo(Avisos);
             FrmPesquisaAviso pesquisa = new FrmPesquisaAviso();
-            AvulsaTests.Campo<TextBox>(pesquisa, "TxtDate").Text = "10/05/2024";
-            AvulsaTests.Campo<TextBox>(pesquisa, "TxtDataFim").Text = "15/05/2024";
-            ListView lista = AvulsaTests.Campo<ListView>(pesquisa, "lstPesquisa");
+            Tela.Campo<TextBox>(pesquisa, "TxtDate").Text = "10/05/2024";
+            Tela.Campo<TextBox>(pesquisa, "TxtDataFim").Text = "15/05/2024";
+            ListView lista = Tela.Campo<ListView>(pesquisa, "lstPesquisa");
             System.Func<string> linhas = () => string.Join("|", lista.Items.Cast<ListViewItem>()
                 .Select(i => string.Join(";", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))));
 
@@ -29,13 +29,13 @@ namespace ReceitaVirtual.Tests
             pesquisa.PesquisarAVencer();
             Assert.Equal("ANA;1111;Solicitar Receita;Medicamento;;1;r1;123;11|BIA;2222;Receita Válida;Anti-Concepcional;DEIXOU RECADO;2;r2;456;12", linhas());
 
-            AvulsaTests.Campo<CheckBox>(pesquisa, "chkDeixarRecado").Checked = true;
+            Tela.Campo<CheckBox>(pesquisa, "chkDeixarRecado").Checked = true;
             pesquisa.PesquisarAVencer();
             Assert.Equal("BIA", string.Join(",", lista.Items.Cast<ListViewItem>().Select(i => i.Text)));
 
-            AvulsaTests.Campo<CheckBox>(pesquisa, "ChkAvisado").Checked = true;
-            AvulsaTests.Chama(pesquisa, "ChkAvisado_Click");
-            Assert.False(AvulsaTests.Campo<CheckBox>(pesquisa, "chkDeixarRecado").Checked);
+            Tela.Campo<CheckBox>(pesquisa, "ChkAvisado").Checked = true;
+            Tela.Chama(pesquisa, "ChkAvisado_Click");
+            Assert.False(Tela.Campo<CheckBox>(pesquisa, "chkDeixarRecado").Checked);
             Assert.Equal("DUDA;4444;Receita Válida;Fralda Geriátrica;AVISADO;4;r4;000;14", linhas());
         }
 
@@ -47,10 +47,10 @@ namespace ReceitaVirtual.Tests
             info.TxtDate.Text = "20/06/2024";
             info.chkDeixarRecado.Checked = true;
             info.chkMaisTarde.Checked = true;
-            AvulsaTests.Chama(info, "chkMaisTarde_Click");
+            Tela.Chama(info, "chkMaisTarde_Click");
             Assert.False(info.chkDeixarRecado.Checked);
 
-            AvulsaTests.Chama(info, "btGravar_Click");
+            Tela.Chama(info, "btGravar_Click");
 
             Assert.Equal(4, Banco.Valor("SELECT STATUS FROM AVISO WHERE [INDEX] = 12"));
             Assert.Equal("2024-06-20", Banco.Valor("SELECT CAST(DT_AVISO AS TEXT) FROM AVISO WHERE [INDEX] = 12"));

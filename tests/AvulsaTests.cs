@@ -8,22 +8,12 @@ namespace ReceitaVirtual.Tests
 {
     public class AvulsaTests
     {
-        internal static T Campo<T>(object form, string nome)
-        {
-            return (T)form.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
-        internal static void Chama(object form, string metodo)
-        {
-            form.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
-        }
-
         [Fact]
         public void SalvarCriaALinhaAvulsaOuUsaOCodigoDaReceita()
         {
             Banco.Novo("INSERT INTO RECEITAS (CD_RECEITA, IN_AVULSO) VALUES (7, 0);");
             FrmAvulsa avulsa = new FrmAvulsa();
-            Campo<TextBox>(avulsa, "TxtObservacao").Text = "procuracao maria";
+            Tela.Campo<TextBox>(avulsa, "TxtObservacao").Text = "procuracao maria";
 
             int codigo = avulsa.Salvar();
 
@@ -47,22 +37,22 @@ namespace ReceitaVirtual.Tests
                 "(3, 1, 'procuracao jose', '2024-05-11 09:00:00'), (4, 0, 'maria', '2024-05-10 12:00:00');" +
                 "INSERT INTO IMAGENS (CD_RECEITA, IN_TIPO, NM_NOME) VALUES (1, 1, 'a1'), (2, 7, 'a2'), (3, 1, 'a3'), (4, 1, 'a4');");
             FrmPesquisaAvulso pesquisa = new FrmPesquisaAvulso();
-            Chama(pesquisa, "FrmPesquisaAvulso_Load");
-            ListView lista = Campo<ListView>(pesquisa, "lstPesquisa");
+            Tela.Chama(pesquisa, "FrmPesquisaAvulso_Load");
+            ListView lista = Tela.Campo<ListView>(pesquisa, "lstPesquisa");
             Func<string> nomes = () => string.Join(",", lista.Items.Cast<ListViewItem>().Select(i => i.SubItems[4].Text).OrderBy(n => n));
 
             // Several words, even with a doubled space, are alternatives.
-            Campo<TextBox>(pesquisa, "TxtObservacao").Text = "maria  joao";
+            Tela.Campo<TextBox>(pesquisa, "TxtObservacao").Text = "maria  joao";
             pesquisa.Pesquisar();
             Assert.Equal("a1,a2", nomes());
 
-            Campo<TextBox>(pesquisa, "TxtObservacao").Text = "";
-            Campo<TextBox>(pesquisa, "TxtDate").Text = "11/05/2024";
+            Tela.Campo<TextBox>(pesquisa, "TxtObservacao").Text = "";
+            Tela.Campo<TextBox>(pesquisa, "TxtDate").Text = "11/05/2024";
             pesquisa.Pesquisar();
             Assert.Equal("a3", nomes());
 
-            Campo<TextBox>(pesquisa, "TxtDate").Text = "";
-            Campo<ComboBox>(pesquisa, "cmbTipoDocumento").SelectedIndex = 1;
+            Tela.Campo<TextBox>(pesquisa, "TxtDate").Text = "";
+            Tela.Campo<ComboBox>(pesquisa, "cmbTipoDocumento").SelectedIndex = 1;
             pesquisa.Pesquisar();
             Assert.Equal("a1,a3", nomes());
             Assert.Equal("Cupom", lista.Items[0].SubItems[2].Text);

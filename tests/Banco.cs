@@ -1,6 +1,8 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Net.Sockets;
+using System.Threading;
 using System.Data.SqlServerCe;
 
 namespace ReceitaVirtual.Tests
@@ -41,6 +43,22 @@ namespace ReceitaVirtual.Tests
                 p.StandardInput.Close();
                 p.WaitForExit();
             }
+        }
+
+        /// <summary>
+        /// Starts Debian's python3 with these arguments (a test's own server) and waits until the port answers.
+        /// </summary>
+        public static Process Servidor(string argumentos, int porta)
+        {
+            Process p = Process.Start(new ProcessStartInfo("/usr/bin/python3", argumentos) { UseShellExecute = false, RedirectStandardError = true });
+            p.ErrorDataReceived += (s, e) => { };
+            p.BeginErrorReadLine();
+            for (int i = 0; i < 50; i++)
+            {
+                try { new TcpClient("127.0.0.1", porta).Close(); break; }
+                catch (SocketException) { Thread.Sleep(100); }
+            }
+            return p;
         }
 
         /// <summary>

@@ -9,11 +9,6 @@ namespace ReceitaVirtual.Tests
 {
     public class PesquisaTests
     {
-        static T Controle<T>(Form f, string nome)
-        {
-            return (T)f.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-        }
-
         static string Dia(int diasAtras)
         {
             return DateTime.Today.AddDays(-diasAtras).ToString("yyyy-MM-dd");
@@ -36,9 +31,9 @@ namespace ReceitaVirtual.Tests
         static string[] Busca(FrmPesquisa f, string caixa, string texto)
         {
             foreach (string nome in new[] { "TxtCupom", "TxtAutorizacao", "TxtCpf", "TxtDate" })
-                Controle<TextBox>(f, nome).Text = nome == caixa ? texto : "";
+                Tela.Campo<TextBox>(f, nome).Text = nome == caixa ? texto : "";
             f.Pesquisar();
-            return Controle<ListView>(f, "lstPesquisa").Items.Cast<ListViewItem>().Select(i => i.SubItems[6].Text).ToArray();
+            return Tela.Campo<ListView>(f, "lstPesquisa").Items.Cast<ListViewItem>().Select(i => i.SubItems[6].Text).ToArray();
         }
 
         [Fact]
@@ -47,7 +42,7 @@ namespace ReceitaVirtual.Tests
             FrmPesquisa f = Semeada();
 
             Assert.Equal(new[] { "ana_receita", "ana_cupom", "joao_receita" }, Busca(f, "", ""));
-            ListView lista = Controle<ListView>(f, "lstPesquisa");
+            ListView lista = Tela.Campo<ListView>(f, "lstPesquisa");
             Assert.Equal(new[] { Color.LightBlue, Color.LightBlue, Color.LightGray }, lista.Items.Cast<ListViewItem>().Select(i => i.BackColor));
             Assert.Equal("Cupom", lista.Items[1].SubItems[4].Text);
 
@@ -62,7 +57,7 @@ namespace ReceitaVirtual.Tests
         {
             FrmPesquisa f = Semeada();
             Busca(f, "TxtCupom", "JOAO");
-            ListView lista = Controle<ListView>(f, "lstPesquisa");
+            ListView lista = Tela.Campo<ListView>(f, "lstPesquisa");
             IntPtr janela = lista.Handle;
             lista.Items[0].Selected = true;
 

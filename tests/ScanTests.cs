@@ -26,30 +26,20 @@ namespace ReceitaVirtual.Tests
                 Directory.Delete(imagens, true);
         }
 
-        private static object Chama(object form, string metodo)
-        {
-            return form.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
-        }
-
-        private static string Campo(object form, string nome)
-        {
-            return (string)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         [Fact]
         public void TelaDaReceitaDigitalizaESalvaAImagem()
         {
             FrmScannerReceita tela = new FrmScannerReceita();
             tela.UltimoCodigo = 3;
-            Chama(tela, "timer1_Tick");
-            string nome = Campo(tela, "NomeImagem");
+            Tela.Chama(tela, "timer1_Tick");
+            string nome = Tela.Campo<string>(tela, "NomeImagem");
 
             Assert.StartsWith("3_0_", nome);
             byte[] jpeg = File.ReadAllBytes(Path.Combine(imagens, nome + ".jpg"));
             Assert.Equal(0xFF, jpeg[0]);
             Assert.Equal(0xD8, jpeg[1]);
 
-            Chama(tela, "pSalvaEVoltaOn_Click");
+            Tela.Chama(tela, "pSalvaEVoltaOn_Click");
             Assert.True(tela.SalvaeVolta);
             Assert.Equal(nome, Banco.Valor("SELECT NM_NOME FROM IMAGENS WHERE CD_RECEITA = 3 AND IN_TIPO = 0 AND IN_ENVIADO = 0"));
         }

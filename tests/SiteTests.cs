@@ -24,12 +24,7 @@ namespace ReceitaVirtual.Tests
 
         private void Sobe()
         {
-            servidor = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-m http.server 18765 --bind 127.0.0.1 --directory " + pasta) { UseShellExecute = false, RedirectStandardError = true });
-            for (int i = 0; i < 50; i++)
-            {
-                try { new TcpClient("127.0.0.1", 18765).Close(); return; }
-                catch (SocketException) { Thread.Sleep(100); }
-            }
+            servidor = Banco.Servidor("-m http.server 18765 --bind 127.0.0.1 --directory " + pasta, 18765);
         }
 
         public void Dispose()

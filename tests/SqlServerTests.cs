@@ -12,11 +12,6 @@ namespace ReceitaVirtual.Tests
 {
     public class SqlServerTests
     {
-        static void Chama(object form, string metodo, params object[] args)
-        {
-            form.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
-        }
-
         [Fact]
         public void FrmDocumentosGravaNoServidorSqlQuandoUsaSql()
         {
@@ -27,13 +22,9 @@ namespace ReceitaVirtual.Tests
             livre.Stop();
             string arquivo = Path.Combine(Path.GetTempPath(), "sqlserver-teste-" + porta + ".db");
             File.Delete(arquivo);
-            Process servidor = Process.Start(new ProcessStartInfo("/usr/bin/python3",
-                "\"" + Path.Combine(Banco.Raiz, "stubs", "SqlServer", "sqlserver.py") + "\" " + porta + " \"" + arquivo + "\"") { UseShellExecute = false });
+            Process servidor = Banco.Servidor("\"" + Path.Combine(Banco.Raiz, "stubs", "SqlServer", "sqlserver.py") + "\" " + porta + " \"" + arquivo + "\"", porta);
             try
             {
-                for (int i = 0; i < 50; i++)
-                    try { new TcpClient("127.0.0.1", porta).Close(); break; }
-                    catch (SocketException) { System.Threading.Thread.Sleep(100); }
                 Configuracao c = new Configuracao();
                 c.UsaSql = 1;
                 c.EnderecoServidor = "127.0.0.1," + porta;
@@ -42,10 +33,10 @@ namespace ReceitaVirtual.Tests
                 c.Salvar();
 
                 FrmDocumentos f = new FrmDocumentos();
-                Chama(f, "button2_Click", null, EventArgs.Empty);
+                Tela.Chama(f, "button2_Click");
                 Assert.Equal("10", ((TextBox)f.Controls.Find("TxTCod", true)[0]).Text);
                 ((TextBox)f.Controls.Find("TxtDescricao", true)[0]).Text = "laudo";
-                Chama(f, "button1_Click", null, EventArgs.Empty);
+                Tela.Chama(f, "button1_Click");
                 Assert.Equal(11, ((ListView)f.Controls.Find("lstDocumentos", true)[0]).Items.Count);
                 Scan.InsereImagem(10, 1, "1_10_x");
                 Assert.True((bool)f.GetType().GetMethod("EstaUsando", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { 10 }));

@@ -19,15 +19,7 @@ namespace ReceitaVirtual.Tests
             readonly Process p;
             public Ftp(string pasta)
             {
-                p = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p 12121 -w -d \"" + pasta + "\" -u receita -P receita")
-                    { UseShellExecute = false, RedirectStandardError = true });
-                p.ErrorDataReceived += (s, e) => { };
-                p.BeginErrorReadLine();
-                for (int i = 0; i < 50; i++)
-                {
-                    try { new TcpClient("127.0.0.1", 12121).Close(); return; }
-                    catch (SocketException) { Thread.Sleep(100); }
-                }
+                p = Banco.Servidor("-m pyftpdlib -i 127.0.0.1 -p 12121 -w -d \"" + pasta + "\" -u receita -P receita", 12121);
             }
             public void Dispose() { p.Kill(); p.WaitForExit(); }
         }
@@ -41,7 +33,7 @@ namespace ReceitaVirtual.Tests
 
         static string Listadas(FrmUpload f)
         {
-            ListView lst = (ListView)typeof(FrmUpload).GetField("lstImagens", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+            ListView lst = Tela.Campo<ListView>(f, "lstImagens");
             string s = "";
             foreach (ListViewItem i in lst.Items) s += i.Text + ";";
             return s;
