@@ -140,7 +140,7 @@ namespace ReceitaVirtual
             this.ChkAvisado.Name = "ChkAvisado";
             this.ChkAvisado.TabIndex = 11;
             this.ChkAvisado.Text = "AVISADO";
-            this.ChkAvisado.Click += new System.EventHandler(this.ChkAvisado_Click);
+            this.ChkAvisado.Click += new System.EventHandler(this.Status_Click);
             // 
             // chkDeixarRecado
             // 
@@ -151,7 +151,7 @@ namespace ReceitaVirtual
             this.chkDeixarRecado.Name = "chkDeixarRecado";
             this.chkDeixarRecado.TabIndex = 12;
             this.chkDeixarRecado.Text = "DEIXOU RECADO";
-            this.chkDeixarRecado.Click += new System.EventHandler(this.chkDeixarRecado_Click);
+            this.chkDeixarRecado.Click += new System.EventHandler(this.Status_Click);
             // 
             // chkErrado
             // 
@@ -162,7 +162,7 @@ namespace ReceitaVirtual
             this.chkErrado.Name = "chkErrado";
             this.chkErrado.TabIndex = 13;
             this.chkErrado.Text = "ERRADO \\ NÃO EXISTE";
-            this.chkErrado.Click += new System.EventHandler(this.chkErrado_Click);
+            this.chkErrado.Click += new System.EventHandler(this.Status_Click);
             // 
             // chkMaisTarde
             // 
@@ -173,7 +173,7 @@ namespace ReceitaVirtual
             this.chkMaisTarde.Name = "chkMaisTarde";
             this.chkMaisTarde.TabIndex = 14;
             this.chkMaisTarde.Text = "LIGAR MAIS TARDE";
-            this.chkMaisTarde.Click += new System.EventHandler(this.chkMaisTarde_Click);
+            this.chkMaisTarde.Click += new System.EventHandler(this.Status_Click);
             // 
             // chkNaoAtendeu
             // 
@@ -184,7 +184,7 @@ namespace ReceitaVirtual
             this.chkNaoAtendeu.Name = "chkNaoAtendeu";
             this.chkNaoAtendeu.TabIndex = 15;
             this.chkNaoAtendeu.Text = "NÃO ATENDEU";
-            this.chkNaoAtendeu.Click += new System.EventHandler(this.chkNaoAtendeu_Click);
+            this.chkNaoAtendeu.Click += new System.EventHandler(this.Status_Click);
             // 
             // btGravar
             // 

@@ -53,44 +53,11 @@ namespace ReceitaVirtual
         /// <summary>
         /// As in FrmPesquisaAviso, clicking a box clears the other four, so at most one stays checked.
         /// </summary>
-        private void ChkAvisado_Click(object sender, EventArgs e)
+        private void Status_Click(object sender, EventArgs e)
         {
-            chkDeixarRecado.Checked = false;
-            chkErrado.Checked = false;
-            chkMaisTarde.Checked = false;
-            chkNaoAtendeu.Checked = false;
-        }
-
-        private void chkDeixarRecado_Click(object sender, EventArgs e)
-        {
-            ChkAvisado.Checked = false;
-            chkErrado.Checked = false;
-            chkMaisTarde.Checked = false;
-            chkNaoAtendeu.Checked = false;
-        }
-
-        private void chkErrado_Click(object sender, EventArgs e)
-        {
-            ChkAvisado.Checked = false;
-            chkDeixarRecado.Checked = false;
-            chkMaisTarde.Checked = false;
-            chkNaoAtendeu.Checked = false;
-        }
-
-        private void chkMaisTarde_Click(object sender, EventArgs e)
-        {
-            ChkAvisado.Checked = false;
-            chkDeixarRecado.Checked = false;
-            chkErrado.Checked = false;
-            chkNaoAtendeu.Checked = false;
-        }
-
-        private void chkNaoAtendeu_Click(object sender, EventArgs e)
-        {
-            ChkAvisado.Checked = false;
-            chkDeixarRecado.Checked = false;
-            chkErrado.Checked = false;
-            chkMaisTarde.Checked = false;
+            foreach (CheckBox chk in new[] { ChkAvisado, chkDeixarRecado, chkErrado, chkMaisTarde, chkNaoAtendeu })
+                if (chk != sender)
+                    chk.Checked = false;
         }
     }
 }

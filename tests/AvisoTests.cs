@@ -47,7 +47,7 @@ namespace ReceitaVirtual.Tests
             info.TxtDate.Text = "20/06/2024";
             info.chkDeixarRecado.Checked = true;
             info.chkMaisTarde.Checked = true;
-            Tela.Chama(info, "chkMaisTarde_Click");
+            Tela.Chama(info, "Status_Click", info.chkMaisTarde);
             Assert.False(info.chkDeixarRecado.Checked);
 
             Tela.Chama(info, "btGravar_Click");

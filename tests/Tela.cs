@@ -13,9 +13,12 @@ namespace ReceitaVirtual.Tests
             return (T)form.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
         }
 
-        public static void Chama(object form, string metodo)
+        /// <summary>
+        /// Runs a handler as its control's event would: quem is the control that raised it (the form when left out).
+        /// </summary>
+        public static void Chama(object form, string metodo, object quem = null)
         {
-            form.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
+            form.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { quem ?? form, EventArgs.Empty });
         }
     }
 }
