@@ -290,14 +290,43 @@ namespace ReceitaVirtual
 
         private void button3_Click(object sender, EventArgs e)
         {
-            // TxTCod must hold a number here, the same as when saving. The warning appears only
-            // when images still use the code.
+            // TxTCod must hold a number here, the same as when saving. A code that images still
+            // use is kept with a warning; any other is removed.
             bool UsaCodigo = EstaUsando(Convert.ToInt32(TxTCod.Text));
             if (UsaCodigo)
             {
                 FrmAviso txtAviso = new FrmAviso();
                 txtAviso.lbNome.Text = "Este Código está sendo utilizado!";
                 txtAviso.ShowDialog();
+            }
+            else
+            {
+                Configuracao Cfg = new Configuracao();
+                if (Cfg.UsaSql == 0)
+                {
+                    SqlCeConnection txtCon = new SqlCeConnection(Scan.GetStrConnect());
+                    txtCon.Open();
+                    SqlCeCommand txtSQL = txtCon.CreateCommand();
+                    txtSQL.CommandText = "DELETE FROM DOCUMENTOS WHERE CODIGO=@codigo";
+                    txtSQL.Parameters.AddWithValue("@codigo", Convert.ToInt32(TxTCod.Text));
+                    txtSQL.ExecuteNonQuery();
+                    txtCon.Close();
+                }
+                else
+                {
+                    SqlConnection txtCon = new SqlConnection(Scan.GetStrConnect());
+                    txtCon.Open();
+                    SqlCommand txtSQL = txtCon.CreateCommand();
+                    txtSQL.CommandText = "DELETE FROM DOCUMENTOS WHERE CODIGO=@codigo";
+                    txtSQL.Parameters.AddWithValue("@codigo", Convert.ToInt32(TxTCod.Text));
+                    txtSQL.ExecuteNonQuery();
+                    txtCon.Close();
+                }
+                Pesquisa();
+                TxTCod.Text = "";
+                TxtDescricao.Text = "";
+                button1.Visible = false;
+                button3.Visible = false;
             }
         }
     }

@@ -181,9 +181,8 @@ namespace ReceitaVirtual
                 ComboboxItem item = (ComboboxItem)cmbTipoDocumento.SelectedItem;
                 if (Avulsa == false)
                 {
-                    // With TipoImagem 0 this reads item.Value without a null check, unlike the
-                    // other branches.
-                    if (TipoImagem == 0)
+                    // A type typed into the combo leaves no selected item: TipoImagem is used then.
+                    if (TipoImagem == 0 && item != null)
                     {
                         Scan.InsereImagem(Convert.ToInt32(item.Value), UltimoCodigo, NomeImagem);
                         

@@ -60,6 +60,28 @@ namespace ReceitaVirtual.Tests
         }
 
         [Fact]
+        public void RemoverApagaOTipoSemImagensEMantemOUsadoComAviso()
+        {
+            Banco.Novo("INSERT INTO IMAGENS (CD_RECEITA, IN_TIPO, NM_NOME) VALUES (1, 3, 'p1');");
+            FrmDocumentos f = new FrmDocumentos();
+            Tela.Chama(f, "FrmAviso_Load");
+            ListView lista = Tela.Campo<ListView>(f, "lstDocumentos");
+            IntPtr janela = lista.Handle;
+
+            lista.Items[4].Selected = true;
+            Tela.Chama(f, "lstDocumentos_SelectedIndexChanged");
+            Tela.Chama(f, "button3_Click");
+            Assert.Equal(0, Banco.Valor("SELECT COUNT(*) FROM DOCUMENTOS WHERE CODIGO = 4"));
+            Assert.Equal(9, lista.Items.Count);
+            Assert.Equal("", Tela.Campo<TextBox>(f, "TxTCod").Text);
+
+            lista.Items[3].Selected = true;
+            Tela.Chama(f, "lstDocumentos_SelectedIndexChanged");
+            Assert.Equal("Este Código está sendo utilizado!", Tela.Aviso(() => Tela.Chama(f, "button3_Click")));
+            Assert.Equal(1, Banco.Valor("SELECT COUNT(*) FROM DOCUMENTOS WHERE CODIGO = 3"));
+        }
+
+        [Fact]
         public void TipoDocumentoDaADescricaoDoCodigo()
         {
             Banco.Novo("UPDATE DOCUMENTOS SET DESCRICAO = 'PROCURACAO PUBLICA' WHERE CODIGO = 3;");

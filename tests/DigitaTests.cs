@@ -70,21 +70,8 @@ namespace ReceitaVirtual.Tests
         public void CampoVazioAvisaENaoGrava(string nome, string fone, string aviso)
         {
             Banco.Novo();
-            string visto = null;
-            Timer t = new Timer { Interval = 200 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form a in Application.OpenForms)
-                    if (a is FrmAviso)
-                    {
-                        visto = ((FrmAviso)a).lbNome.Text;
-                        a.Close();
-                        break;
-                    }
-            };
-            t.Start();
-            int codigo = Preenchida(nome, fone).Grava();
-            t.Stop();
+            int codigo = -1;
+            string visto = Tela.Aviso(() => codigo = Preenchida(nome, fone).Grava());
 
             Assert.Equal(0, codigo);
             Assert.Equal(aviso, visto);

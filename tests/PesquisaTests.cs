@@ -1,5 +1,7 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -50,6 +52,34 @@ namespace ReceitaVirtual.Tests
             Assert.Equal(new[] { "joao_receita" }, Busca(f, "TxtAutorizacao", "3333"));
             Assert.Equal(new[] { "ana_receita", "ana_cupom" }, Busca(f, "TxtCpf", "1.2"));
             Assert.Equal(new[] { "joao_receita" }, Busca(f, "TxtDate", DateTime.Today.AddDays(-121).ToString("dd/MM/yyyy")));
+        }
+
+        [Fact]
+        public void EmailLevaOJpegAnexadoPeloSmtpDoConfig()
+        {
+            string pasta = Path.Combine(Path.GetTempPath(), "receita-email-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(pasta);
+            byte[] jpeg = { 0xFF, 0xD8, 0xFF, 0xE0, 1, 2, 3, 0xFF, 0xD9 };
+            File.WriteAllBytes(Path.Combine(pasta, "ana_receita.jpg"), jpeg);
+            Banco.Novo("UPDATE CONFIG SET VL_PATH = '" + pasta + "', HOSTSMTP = '127.0.0.1', PORTASMTP = '12525', REPLAYSMTP = 'farmacia@example.com';");
+            Process smtp = Banco.Servidor("-m aiosmtpd -n -l 127.0.0.1:12525 -c aiosmtpd.handlers.Mailbox \"" + Path.Combine(pasta, "caixa") + "\"", 12525);
+            try
+            {
+                FrmEnviarEmail f = new FrmEnviarEmail { NomeImagem = "ana_receita" };
+                Tela.Campo<TextBox>(f, "TxtEmail").Text = "cliente@example.com";
+
+                Assert.Equal("E-mail Enviado", Tela.Aviso(() => Tela.Chama(f, "btEnviar_Click")));
+
+                string mensagem = File.ReadAllText(Directory.GetFiles(Path.Combine(pasta, "caixa", "new")).Single());
+                Assert.Contains("cliente@example.com", mensagem);
+                Assert.Contains("ana_receita.jpg", mensagem);
+                Assert.Contains(Convert.ToBase64String(jpeg), mensagem);
+            }
+            finally
+            {
+                smtp.Kill();
+                Directory.Delete(pasta, true);
+            }
         }
 
         [Fact]

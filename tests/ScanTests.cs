@@ -75,6 +75,19 @@ namespace ReceitaVirtual.Tests
         }
 
         [Fact]
+        public void SalvarEVoltarComTipoDigitadoGravaComTipoImagem()
+        {
+            FrmScannerOutro tela = new FrmScannerOutro { UltimoCodigo = 6, TipoImagem = 0 };
+            tela.Inicializa();
+            Tela.Campo<ComboBox>(tela, "cmbTipoDocumento").Text = "laudo";
+
+            Tela.Chama(tela, "pSalvaEVoltaOn_Click");
+
+            Assert.True(tela.SalvaeVolta);
+            Assert.Equal(0, Banco.Valor("SELECT IN_TIPO FROM IMAGENS WHERE CD_RECEITA = 6"));
+        }
+
+        [Fact]
         public void CarregaTiposPoeCadaDocumentoComSeuCodigo()
         {
             ComboBox combo = new ComboBox();

@@ -1,5 +1,6 @@
 using System;
 using System.Reflection;
+using System.Windows.Forms;
 
 namespace ReceitaVirtual.Tests
 {
@@ -19,6 +20,29 @@ namespace ReceitaVirtual.Tests
         public static void Chama(object form, string metodo, object quem = null)
         {
             form.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { quem ?? form, EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Runs acao and closes the FrmAviso it shows; returns that warning's text (null when none showed).
+        /// </summary>
+        public static string Aviso(Action acao)
+        {
+            string visto = null;
+            Timer t = new Timer { Interval = 200 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form a in Application.OpenForms)
+                    if (a is FrmAviso)
+                    {
+                        visto = ((FrmAviso)a).lbNome.Text;
+                        a.Close();
+                        break;
+                    }
+            };
+            t.Start();
+            acao();
+            t.Stop();
+            return visto;
         }
     }
 }
