@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using Xunit;
 
 namespace ReceitaVirtual.Tests
