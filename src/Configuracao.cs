@@ -60,8 +60,8 @@ namespace ReceitaVirtual
                         NomeCliente = dr["NM_CLIENTE"].ToString();
                         Senha = dr["VL_SENHA"].ToString();
                         Dpi = dr["VL_DPI"].ToString();
-                        // The columns read here may fail. A missing column or a NULL in BRILHO or
-                        // CONTRASTE throws and lands in the catch below.
+                        // The columns read here may fail. A missing column throws and lands in the
+                        // catch below.
                         try
                         {
                             EnviaWeb = dr["ENVIA_WEB"].ToString();
@@ -75,10 +75,9 @@ namespace ReceitaVirtual
                             SenhaSql = dr["SENHASQL"].ToString();
                             ReplaySmtp = dr["REPLAYSMTP"].ToString();
                             SslSmtp = dr["SSL"].ToString();
-                            // A direct cast throws on DBNull. The "as int?" reads below turn NULL
-                            // into 0 instead.
-                            Brilho = (int)dr["BRILHO"];
-                            Contraste = (int)dr["CONTRASTE"];
+                            // The "as int?" reads turn NULL into 0 instead of throwing.
+                            Brilho = (dr["BRILHO"] as int?) ?? default(int);
+                            Contraste = (dr["CONTRASTE"] as int?) ?? default(int);
                             EnderecoServidor = dr["SQL"].ToString();
                             UsaSql = (dr["USASQL"]as int?) ?? default(int);
                             Limite =  (dr["LIMITE"] as int?) ?? default(int);
@@ -128,7 +127,7 @@ namespace ReceitaVirtual
             finally
             {
                 
-                Conexao.Close();
+                if (Conexao != null) Conexao.Close();
             }
         }
         public void Salvar()
@@ -201,7 +200,7 @@ namespace ReceitaVirtual
             finally
             {
                 
-                Conexao.Close();
+                if (Conexao != null) Conexao.Close();
             }
 
         }

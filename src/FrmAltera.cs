@@ -162,6 +162,10 @@ namespace ReceitaVirtual
             {
                 throw;
             }
+            finally
+            {
+                f.Dispose();
+            }
         }
 
         private void pScaneado_Click(object sender, EventArgs e)
@@ -175,6 +179,7 @@ namespace ReceitaVirtual
             // The zoom window gets the same Image instance shown in the preview.
             f.picZoom.Image = pScaneado.Image;
             f.ShowDialog();
+            f.Dispose();
         }
     }
 }

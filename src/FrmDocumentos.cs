@@ -195,6 +195,7 @@ namespace ReceitaVirtual
                 // COUNT gives an int on both providers, so the direct cast holds. A code with no
                 // images returns 0, and the method returns false.
                 int txtResult = (int)(txtSQL.ExecuteScalar());
+                txtCon.Close();
                 if (txtResult > 0)
                     return true;
                 else
@@ -212,6 +213,7 @@ namespace ReceitaVirtual
                 txtSQL.CommandText = txtQuery;
                 txtSQL.Parameters.AddWithValue("@codigo", Codigo);
                 int txtResult = (int)(txtSQL.ExecuteScalar());
+                txtCon.Close();
                 if (txtResult > 0)
                     return true;
                 else

@@ -60,15 +60,19 @@ namespace ReceitaVirtual
             PrintPreviewDialog visualizarImpressao = new PrintPreviewDialog();
             visualizarImpressao.Document = imp;
             visualizarImpressao.ShowDialog();
+            visualizarImpressao.Dispose();
+            imp.Dispose();
         }
 
         /// <summary>
         /// The image is drawn at its own size from the page origin and is not scaled, so a large
-        /// scan may be cut off at the page edge. This handler prints a single page.
+        /// scan may be cut off at the page edge. This handler prints a single page, blank when the
+        /// image did not load.
         /// </summary>
         private void Tmpdoc_Print(object sender, PrintPageEventArgs e)
         {
-            e.Graphics.DrawImage(pDocumento.Image, 0, 0);
+            if (pDocumento.Image != null)
+                e.Graphics.DrawImage(pDocumento.Image, 0, 0);
         }
 
         private void pVoltarOn_MouseLeave(object sender, EventArgs e)

@@ -39,10 +39,11 @@ namespace ReceitaVirtual
                 sql += " AND NUM_CPF LIKE @Cpf";
                 parametros.AddRange(new object[] { "@Cpf", "%" + TxtCpf.Text + "%" });
             }
-            if (TxtDate.Text != "")
+            // An empty box, or text that is not a date (yet), filters no date.
+            if (DateTime.TryParse(TxtDate.Text, out DateTime data))
             {
                 sql += " AND DT_RECEITA = @Data";
-                parametros.AddRange(new object[] { "@Data", DateTime.Parse(TxtDate.Text).ToString("yyyy-MM-dd") });
+                parametros.AddRange(new object[] { "@Data", data.ToString("yyyy-MM-dd") });
             }
             sql += " ORDER BY NUM_CUPOM, RECEITAS.CD_RECEITA";
 
@@ -85,6 +86,7 @@ namespace ReceitaVirtual
 
             this.Hide();
             frm.ShowDialog();
+            frm.Dispose();
             this.Show();
             Pesquisar();
         }

@@ -80,6 +80,7 @@ namespace ReceitaVirtual
             // ShowDialog is modal, so this form stays hidden until FrmInfoAviso closes. The list
             // is then reloaded so an edited status shows up.
             chi.ShowDialog();
+            chi.Dispose();
             
             this.Show();
             this.PesquisarAVencer();
@@ -194,22 +195,23 @@ namespace ReceitaVirtual
                         {
                             itm.SubItems.Add("Receita Válida");
                         }
-                        // Only IN_CONCEPCIONAL values 0, 1 and 2 add a type sub-item. Any other
-                        // value adds nothing, so every later value sits one position lower than
-                        // the double-click handler expects.
+                        // IN_CONCEPCIONAL 0, 1 and 2 name the type; any other value adds an empty
+                        // sub-item, so the later values keep the positions the double-click reads.
                         if (sqldr["IN_CONCEPCIONAL"].ToString() == "0")
                         {
                             itm.SubItems.Add("Medicamento");
                         }
-
-                        if (sqldr["IN_CONCEPCIONAL"].ToString() == "1")
+                        else if (sqldr["IN_CONCEPCIONAL"].ToString() == "1")
                         {
                             itm.SubItems.Add("Anti-Concepcional");
                         }
-
-                        if (sqldr["IN_CONCEPCIONAL"].ToString() == "2")
+                        else if (sqldr["IN_CONCEPCIONAL"].ToString() == "2")
                         {
                             itm.SubItems.Add("Fralda Geriátrica");
+                        }
+                        else
+                        {
+                            itm.SubItems.Add("");
                         }
                         switch (sqldr["STATUS"].ToString())
                         {
@@ -251,7 +253,7 @@ namespace ReceitaVirtual
                 }
                 finally
                 {
-                    con.Close();
+                    if (con != null) con.Close();
                 }
             }
             else
@@ -338,15 +340,17 @@ namespace ReceitaVirtual
                         {
                             itm.SubItems.Add("Medicamento");
                         }
-
-                        if (sqldr["IN_CONCEPCIONAL"].ToString() == "1")
+                        else if (sqldr["IN_CONCEPCIONAL"].ToString() == "1")
                         {
                             itm.SubItems.Add("Anti-Concepcional");
                         }
-
-                        if (sqldr["IN_CONCEPCIONAL"].ToString() == "2")
+                        else if (sqldr["IN_CONCEPCIONAL"].ToString() == "2")
                         {
                             itm.SubItems.Add("Fralda Geriátrica");
+                        }
+                        else
+                        {
+                            itm.SubItems.Add("");
                         }
                         switch (sqldr["STATUS"].ToString())
                         {
@@ -388,7 +392,7 @@ namespace ReceitaVirtual
                 }
                 finally
                 {
-                    con.Close();
+                    if (con != null) con.Close();
                 }
             }
             Cursor.Current = Cursors.Default;

@@ -73,6 +73,7 @@ namespace ReceitaVirtual
             // that time.
             this.Hide();
             FFrmImagem.ShowDialog();
+            FFrmImagem.Dispose();
             this.Show();
         }
 
@@ -112,22 +113,21 @@ namespace ReceitaVirtual
                         sqlAnd = " AND ";
                     }
 
-                    if (TxtDate.Text != "")
+                    // TryParse reads the text with the current culture. An empty box, or text that
+                    // is not a date (yet), filters no date.
+                    if (DateTime.TryParse(TxtDate.Text, out DateTime Data1))
                     {
-                        // DateTime.Parse reads the text with the current culture. Text it cannot
-                        // parse throws FormatException out of Pesquisar.
-                        DateTime Data1 = DateTime.Parse(TxtDate.Text);
                         DateTime Data2 = Data1.AddDays(1);
-                        // The range runs from the typed day to the following day, written as
-                        // yyyy-MM-dd so the literal does not depend on the machine's culture.
-                        sql = sql + sqlAnd + " DT_CADASTRO BETWEEN '" + Data1.ToString("yyyy-MM-dd") + "' AND '" + Data2.ToString("yyyy-MM-dd") + "'";
+                        // The range runs from the typed day up to, not including, the following day,
+                        // written as yyyy-MM-dd so the literal does not depend on the machine's culture.
+                        sql = sql + sqlAnd + " DT_CADASTRO >= '" + Data1.ToString("yyyy-MM-dd") + "' AND DT_CADASTRO < '" + Data2.ToString("yyyy-MM-dd") + "'";
                         sqlAnd = " AND ";
                     }
 
                     // This is empty for the first word so the group opens without a leading OR.
                     string sqlOr = "";
 
-                    if (TxtObservacao.Text != "")
+                    if (TxtObservacao.Text.Trim() != "")
                     {
                         sql = sql + sqlAnd + "(";
 
@@ -214,17 +214,16 @@ namespace ReceitaVirtual
                         sqlAnd = " AND ";
                     }
 
-                    if (TxtDate.Text != "")
+                    if (DateTime.TryParse(TxtDate.Text, out DateTime Data1))
                     {
-                        DateTime Data1 = DateTime.Parse(TxtDate.Text);
                         DateTime Data2 = Data1.AddDays(1);
-                        sql = sql + sqlAnd + " DT_CADASTRO BETWEEN '" + Data1.ToString("yyyy-MM-dd") + "' AND '" + Data2.ToString("yyyy-MM-dd") + "'";
+                        sql = sql + sqlAnd + " DT_CADASTRO >= '" + Data1.ToString("yyyy-MM-dd") + "' AND DT_CADASTRO < '" + Data2.ToString("yyyy-MM-dd") + "'";
                         sqlAnd = " AND ";
                     }
 
                     string sqlOr = "";
 
-                    if (TxtObservacao.Text != "")
+                    if (TxtObservacao.Text.Trim() != "")
                     {
                         sql = sql + sqlAnd + "(";
 

@@ -110,6 +110,7 @@ namespace ReceitaVirtual
             // only after that dialog returns.
             this.Hide();
             tela.ShowDialog();
+            tela.Dispose();
             this.Close();
         }
 
@@ -179,6 +180,10 @@ namespace ReceitaVirtual
             {
                 throw;
             }
+            finally
+            {
+                tela.Dispose();
+            }
         }
 
         private void pScaneado_DoubleClick(System.Object sender, System.EventArgs e)
@@ -187,6 +192,7 @@ namespace ReceitaVirtual
             // The zoom form gets the same Image object as the preview, not a copy.
             tela.picZoom.Image = this.pScaneado.Image;
             tela.ShowDialog();
+            tela.Dispose();
         }
 
         protected override void Dispose(bool disposing)

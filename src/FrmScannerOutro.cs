@@ -158,6 +158,7 @@ namespace ReceitaVirtual
                     // Passes the chained form's choice up before closing, so the caller sees
                     // save-and-return from any later page.
                     SalvaeVolta = frm.SalvaeVolta;
+                    frm.Dispose();
 
                     Close();
                 }
@@ -284,6 +285,10 @@ namespace ReceitaVirtual
             {
                 throw;
             }
+            finally
+            {
+                frm.Dispose();
+            }
         }
 
         private void pScaneado_DoubleClick(object sender, EventArgs e)
@@ -291,6 +296,7 @@ namespace ReceitaVirtual
             zoom frm = new zoom();
             frm.picZoom.Image = pScaneado.Image;
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void label3_Click(object sender, EventArgs e)

@@ -104,6 +104,7 @@ namespace ReceitaVirtual
             f.UltimoCodigo = UltimoCodigo;
             this.Hide();
             f.ShowDialog();
+            f.Dispose();
             // Close runs only after the receipt dialog returns, since ShowDialog blocks until it
             // closes.
             Close();
@@ -186,6 +187,10 @@ namespace ReceitaVirtual
 
                 throw;
             }
+            finally
+            {
+                f.Dispose();
+            }
         }
 
         private void pScaneado_Click(object sender, EventArgs e)
@@ -199,6 +204,7 @@ namespace ReceitaVirtual
             // The zoom window shares the same Image instance rather than a copy.
             f.picZoom.Image = this.pScaneado.Image;
             f.ShowDialog();
+            f.Dispose();
         }
     }
 }

@@ -36,6 +36,8 @@ namespace ReceitaVirtual
                 Application.Idle += AjustaMono;
                 Application.Run(new FrmLogin());
             }
+            // Keeps the mutex alive, and so held, until the program ends.
+            GC.KeepAlive(m);
         }
 
         // Mono ends a modal screen's loop when the screen hides, but gives the screens it disabled back only

@@ -149,6 +149,7 @@ namespace ReceitaVirtual
             // closes.
             this.Hide();
             Reg.ShowDialog();
+            Reg.Dispose();
             this.Show();
         }
 
@@ -225,6 +226,7 @@ namespace ReceitaVirtual
             }
             this.Hide();
             Cfg.ShowDialog();
+            Cfg.Dispose();
             this.Show();
         }
 
@@ -233,6 +235,7 @@ namespace ReceitaVirtual
             FrmPesquisa Pesq = new FrmPesquisa();
             this.Hide();
             Pesq.ShowDialog();
+            Pesq.Dispose();
             this.Show();
         }
 
@@ -241,6 +244,7 @@ namespace ReceitaVirtual
             FrmAvulsa Avulsa = new FrmAvulsa();
             this.Hide();
             Avulsa.ShowDialog();
+            Avulsa.Dispose();
             this.Show();
         }
 
@@ -278,6 +282,7 @@ namespace ReceitaVirtual
             FrmMenuFerramenta Ferramenta = new FrmMenuFerramenta();
             this.Hide();
             Ferramenta.ShowDialog();
+            Ferramenta.Dispose();
             this.Show();
         }
 
@@ -317,7 +322,7 @@ namespace ReceitaVirtual
 
         private void label4_MouseLeave(object sender, EventArgs e)
         {
-            Cursor.Current = Cursors.Arrow;
+            this.Cursor = Cursors.Default;
         }
 
         private void label4_MouseEnter(object sender, EventArgs e)

@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -37,6 +38,27 @@ namespace ReceitaVirtual.Tests
             Tela.Chama(pesquisa, "ChkAvisado_Click");
             Assert.False(Tela.Campo<CheckBox>(pesquisa, "chkDeixarRecado").Checked);
             Assert.Equal("DUDA;4444;Receita Válida;Fralda Geriátrica;AVISADO;4;r4;000;14", linhas());
+        }
+
+        [Fact]
+        public void DuploCliqueNumTipoDesconhecidoLeOsCamposCertos()
+        {
+            Banco.Novo(Avisos + "INSERT INTO RECEITAS (CD_RECEITA, IN_AVULSO, NUM_CUPOM, NUM_AUTORIZA, NUM_CPF, DT_RECEITA, IN_CONCEPCIONAL) VALUES (5, 0, 'ELI', '5555', '321', '2024-04-01', NULL);"
+                + "INSERT INTO IMAGENS (CD_RECEITA, IN_TIPO, NM_NOME) VALUES (5, 0, 'r5'); INSERT INTO AVISO ([INDEX], CD_RECEITA, DT_AVISO, STATUS) VALUES (15, 5, '2024-06-01', 4);");
+            FrmPesquisaAviso pesquisa = new FrmPesquisaAviso();
+            Tela.Campo<TextBox>(pesquisa, "TxtDate").Text = "01/06/2024";
+            Tela.Campo<TextBox>(pesquisa, "TxtDataFim").Text = "01/06/2024";
+            pesquisa.PesquisarAVencer();
+            ListView lista = Tela.Campo<ListView>(pesquisa, "lstPesquisa");
+            IntPtr janela = lista.Handle;
+            lista.Items[0].Selected = true;
+
+            string lido = null;
+            Tela.Fecha<FrmInfoAviso>(() => Tela.Chama(pesquisa, "lstPesquisa_DoubleClick"),
+                i => lido = i.CodigoReceita + ";" + i.Index + ";" + i.NumCpf + ";" + i.TxtFone.Text + ";" + i.chkMaisTarde.Checked);
+            pesquisa.Close();
+
+            Assert.Equal("5;15;321;5555;True", lido);
         }
 
         [Fact]

@@ -46,6 +46,14 @@ namespace ReceitaVirtual.Tests
             pesquisa.Pesquisar();
             Assert.Equal("a1,a2", nomes());
 
+            // Only spaces, or a date box left with no date in it, filter nothing.
+            Tela.Campo<TextBox>(pesquisa, "TxtObservacao").Text = " ";
+            pesquisa.Pesquisar();
+            Assert.Equal("a1,a2,a3", nomes());
+            Tela.Campo<TextBox>(pesquisa, "TxtDate").Text = "31/02/2024";
+            Tela.Chama(pesquisa, "TxtDate_Leave_1");
+            Assert.Equal("a1,a2,a3", nomes());
+
             Tela.Campo<TextBox>(pesquisa, "TxtObservacao").Text = "";
             Tela.Campo<TextBox>(pesquisa, "TxtDate").Text = "11/05/2024";
             pesquisa.Pesquisar();

@@ -62,5 +62,20 @@ namespace ReceitaVirtual.Tests
             Assert.Equal("200", relida.Dpi);
             Assert.Equal("0", relida.EnviaWeb);
         }
+
+        [Fact]
+        public void BrilhoEContrasteNulosNaoApagamOResto()
+        {
+            Banco.Novo("DROP TABLE CONFIG; CREATE TABLE CONFIG (CD_CLIENTE TEXT, VL_PATH TEXT, NM_DEVICE TEXT, NM_CLIENTE TEXT, VL_SENHA TEXT, VL_DPI TEXT,"
+                + " ENVIA_WEB TEXT, PERIDIOCIDADE TEXT, ATIVADO TEXT, HOSTSMTP TEXT, PORTASMTP TEXT, USUARIOSMTP TEXT, SENHASMTP TEXT, USUARIOSQL TEXT,"
+                + " SENHASQL TEXT, REPLAYSMTP TEXT, SSL TEXT, SQL TEXT, BRILHO INT, CONTRASTE INT, USASQL INT, LIMITE INT, BACKUPFIM INT, COR INT);"
+                + "INSERT INTO CONFIG (CD_CLIENTE, VL_PATH, SQL, USASQL, LIMITE, BACKUPFIM) VALUES ('42', 'imagens', '127.0.0.1,1433', 1, 50, 18);");
+
+            Configuracao c = new Configuracao();
+
+            Assert.Equal(0, c.Brilho);
+            Assert.Equal("127.0.0.1,1433|1|50|18", c.EnderecoServidor + "|" + c.UsaSql + "|" + c.Limite + "|" + c.Backup);
+            Assert.Equal("127.0.0.1,1433|1|50|18", Banco.Valor("SELECT SQL || '|' || USASQL || '|' || LIMITE || '|' || BACKUPFIM FROM CONFIG"));
+        }
     }
 }

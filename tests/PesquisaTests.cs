@@ -52,6 +52,7 @@ namespace ReceitaVirtual.Tests
             Assert.Equal(new[] { "joao_receita" }, Busca(f, "TxtAutorizacao", "3333"));
             Assert.Equal(new[] { "ana_receita", "ana_cupom" }, Busca(f, "TxtCpf", "1.2"));
             Assert.Equal(new[] { "joao_receita" }, Busca(f, "TxtDate", DateTime.Today.AddDays(-121).ToString("dd/MM/yyyy")));
+            Assert.Equal(3, Busca(f, "TxtDate", "31/02/2024").Length);
         }
 
         [Fact]

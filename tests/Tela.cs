@@ -28,13 +28,22 @@ namespace ReceitaVirtual.Tests
         public static string Aviso(Action acao)
         {
             string visto = null;
+            Fecha<FrmAviso>(acao, a => visto = a.lbNome.Text);
+            return visto;
+        }
+
+        /// <summary>
+        /// Runs acao and closes the T it shows, after le has read it.
+        /// </summary>
+        public static void Fecha<T>(Action acao, Action<T> le) where T : Form
+        {
             Timer t = new Timer { Interval = 200 };
             t.Tick += (s, e) =>
             {
                 foreach (Form a in Application.OpenForms)
-                    if (a is FrmAviso)
+                    if (a is T)
                     {
-                        visto = ((FrmAviso)a).lbNome.Text;
+                        le((T)a);
                         a.Close();
                         break;
                     }
@@ -42,7 +51,6 @@ namespace ReceitaVirtual.Tests
             t.Start();
             acao();
             t.Stop();
-            return visto;
         }
     }
 }
