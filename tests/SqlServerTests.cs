@@ -39,7 +39,13 @@ namespace ReceitaVirtual.Tests
                 Tela.Chama(f, "button1_Click");
                 Assert.Equal(11, ((ListView)f.Controls.Find("lstDocumentos", true)[0]).Items.Count);
                 Scan.InsereImagem(10, 1, "1_10_x");
-                Assert.True((bool)f.GetType().GetMethod("EstaUsando", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { 10 }));
+                MethodInfo estaUsando = f.GetType().GetMethod("EstaUsando", BindingFlags.Instance | BindingFlags.NonPublic);
+                Assert.True((bool)estaUsando.Invoke(f, new object[] { 10 }));
+                // EstaUsando gives its connection back to the pool, so asking again opens no new one to the server.
+                int abertas = Conexoes(porta);
+                estaUsando.Invoke(f, new object[] { 10 });
+                estaUsando.Invoke(f, new object[] { 10 });
+                Assert.Equal(abertas, Conexoes(porta));
 
                 using (SqliteConnection con = new SqliteConnection("Data Source=" + arquivo))
                 {
@@ -58,6 +64,21 @@ namespace ReceitaVirtual.Tests
                 servidor.Kill();
                 File.Delete(arquivo);
             }
+        }
+
+        /// <summary>
+        /// The established TCP connections whose local port is porta (the server's ends), from /proc/net/tcp.
+        /// </summary>
+        static int Conexoes(int porta)
+        {
+            int n = 0;
+            foreach (string linha in File.ReadAllLines("/proc/net/tcp"))
+            {
+                string[] c = linha.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                if (c[1].EndsWith(":" + porta.ToString("X4")) && c[3] == "01")
+                    n++;
+            }
+            return n;
         }
     }
 }
