@@ -8,12 +8,12 @@ namespace ReceitaVirtual
 {
     public partial class FrmAltera : Form
     {
-        int f;
+        int codigoReceita;
 
         public int CodigoReceita
         {
-            get { return f; }
-            set { f = value; }
+            get { return codigoReceita; }
+            set { codigoReceita = value; }
         }
 
         string fileName = "";
@@ -152,9 +152,9 @@ namespace ReceitaVirtual
             {
                 // On cancel, the current image and name stay as they are.
                 if (f.Cancelou) return;
-                int contraste = f.trBrilho.Value;
-                int brilho = f.trContraste.Value;
-                NomeImagem = Scan.ScaneiaAjustaAltera(NomeImagem,0, contraste, brilho);
+                int brilho = f.trBrilho.Value;
+                int contraste = f.trContraste.Value;
+                NomeImagem = Scan.ScaneiaAjustaAltera(NomeImagem,0, brilho, contraste);
                 Configuracao Inic = new Configuracao();
                 pScaneado.ImageLocation = System.IO.Path.Combine(Inic.PathImagens, NomeImagem + ".jpg");
             }

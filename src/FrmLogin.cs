@@ -145,10 +145,10 @@ namespace ReceitaVirtual {
                 Enviou = false;
                 if (C.Backup == 0) {
 
-                    string _FilePath = Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
-                    string _FilePath1 = _FilePath + @"\bd\recvirtual.sdf";
-                    string _FilePath2 = _FilePath + @"\bd\recvirtual_backup.sdf";
-                    File.Copy(_FilePath1, _FilePath2, true);
+                    string pathPrograma = Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
+                    string pathBd = pathPrograma + @"\bd\recvirtual.sdf";
+                    string pathBackup = pathPrograma + @"\bd\recvirtual_backup.sdf";
+                    File.Copy(pathBd, pathBackup, true);
 
 
                     FrmBackup Av = new FrmBackup();

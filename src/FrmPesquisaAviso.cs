@@ -32,23 +32,23 @@ namespace ReceitaVirtual
 
             string nomeImagem = lstPesquisa.SelectedItems[0].SubItems[6].Text;
 
-            FrmInfoAviso chi = new FrmInfoAviso();
-            chi.NomeImagem = nomeImagem;
-            chi.CarregaImagem();
+            FrmInfoAviso frm = new FrmInfoAviso();
+            frm.NomeImagem = nomeImagem;
+            frm.CarregaImagem();
             // Convert.ToInt32 throws if CD_RECEITA or INDEX came back empty.
-            chi.CodigoReceita = Convert.ToInt32(lstPesquisa.SelectedItems[0].SubItems[5].Text);
+            frm.CodigoReceita = Convert.ToInt32(lstPesquisa.SelectedItems[0].SubItems[5].Text);
             // Sub-item 8 has no column header, since the ListView defines eight columns, but it is
             // still stored and readable.
-            chi.Index = Convert.ToInt32(lstPesquisa.SelectedItems[0].SubItems[8].Text);
-            chi.NumCpf = lstPesquisa.SelectedItems[0].SubItems[7].Text;
+            frm.Index = Convert.ToInt32(lstPesquisa.SelectedItems[0].SubItems[8].Text);
+            frm.NumCpf = lstPesquisa.SelectedItems[0].SubItems[7].Text;
             // The item text is NUM_CUPOM and sub-item 1 is NUM_AUTORIZA. These two values fill the
             // name and phone boxes.
-            chi.TxtNome.Text = lstPesquisa.SelectedItems[0].Text;
-            chi.TxtFone.Text = lstPesquisa.SelectedItems[0].SubItems[1].Text;
-            chi.TxtCpf.Text = lstPesquisa.SelectedItems[0].SubItems[7].Text;
+            frm.TxtNome.Text = lstPesquisa.SelectedItems[0].Text;
+            frm.TxtFone.Text = lstPesquisa.SelectedItems[0].SubItems[1].Text;
+            frm.TxtCpf.Text = lstPesquisa.SelectedItems[0].SubItems[7].Text;
             // Takes the calendar's selection rather than the text in TxtDate, so a hand-typed
             // start date is not passed on.
-            chi.TxtDate.Text  = Calendario.SelectionRange.Start.ToString("dd/MM/yyyy");
+            frm.TxtDate.Text  = Calendario.SelectionRange.Start.ToString("dd/MM/yyyy");
 
             string status = lstPesquisa.SelectedItems[0].SubItems[4].Text;
             // These labels must match the strings written in PesquisarAVencer exactly. An empty or
@@ -56,19 +56,19 @@ namespace ReceitaVirtual
             switch (status)
             { 
                 case "AVISADO":
-                    chi.ChkAvisado.Checked = true;
+                    frm.ChkAvisado.Checked = true;
                     break;
                 case "DEIXOU RECADO":
-                    chi.chkDeixarRecado.Checked = true;
+                    frm.chkDeixarRecado.Checked = true;
                     break;
                 case "NUMERO ERRADO":
-                    chi.chkErrado.Checked = true;
+                    frm.chkErrado.Checked = true;
                     break;
                 case "LIGAR MAIS TARDE":
-                    chi.chkMaisTarde.Checked = true;
+                    frm.chkMaisTarde.Checked = true;
                     break;
                 case "NÃO ATENDEU":
-                    chi.chkNaoAtendeu.Checked = true;
+                    frm.chkNaoAtendeu.Checked = true;
                     break;
                 default:
                     break;
@@ -79,8 +79,8 @@ namespace ReceitaVirtual
 
             // ShowDialog is modal, so this form stays hidden until FrmInfoAviso closes. The list
             // is then reloaded so an edited status shows up.
-            chi.ShowDialog();
-            chi.Dispose();
+            frm.ShowDialog();
+            frm.Dispose();
             
             this.Show();
             this.PesquisarAVencer();

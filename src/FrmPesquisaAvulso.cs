@@ -106,10 +106,10 @@ namespace ReceitaVirtual
 
                     if (cmbTipoDocumento.Text != "")
                     {
-                        ComboboxItem SelecionadoCombo2 = (ComboboxItem)cmbTipoDocumento.SelectedItem;
+                        ComboboxItem Selecionado = (ComboboxItem)cmbTipoDocumento.SelectedItem;
                         // Value is the number set for each item in FrmPesquisaAvulso_Load (0 to
                         // 8), compared with IMAGENS.IN_TIPO.
-                        sql = sql + sqlAnd + " IMAGENS.IN_TIPO=" + (int)SelecionadoCombo2.Value + " ";
+                        sql = sql + sqlAnd + " IMAGENS.IN_TIPO=" + (int)Selecionado.Value + " ";
                         sqlAnd = " AND ";
                     }
 
@@ -209,8 +209,8 @@ namespace ReceitaVirtual
 
                     if (cmbTipoDocumento.Text != "")
                     {
-                        ComboboxItem SelecionadoCombo2 = (ComboboxItem)cmbTipoDocumento.SelectedItem;
-                        sql = sql + sqlAnd + " IMAGENS.IN_TIPO=" + (int)SelecionadoCombo2.Value + " ";
+                        ComboboxItem Selecionado = (ComboboxItem)cmbTipoDocumento.SelectedItem;
+                        sql = sql + sqlAnd + " IMAGENS.IN_TIPO=" + (int)Selecionado.Value + " ";
                         sqlAnd = " AND ";
                     }
 
@@ -307,52 +307,52 @@ namespace ReceitaVirtual
         /// </summary>
         private void FrmPesquisaAvulso_Load(object sender, EventArgs e)
         {
-            ComboboxItem SelecionadoCombo1;
+            ComboboxItem Item;
 
-            SelecionadoCombo1 = new ComboboxItem();
-            SelecionadoCombo1.Text = "Receita";
-            SelecionadoCombo1.Value = 0;
-            cmbTipoDocumento.Items.Add(SelecionadoCombo1);
+            Item = new ComboboxItem();
+            Item.Text = "Receita";
+            Item.Value = 0;
+            cmbTipoDocumento.Items.Add(Item);
 
-            SelecionadoCombo1 = new ComboboxItem();
-            SelecionadoCombo1.Text = "Cupom";
-            SelecionadoCombo1.Value = 1;
-            cmbTipoDocumento.Items.Add(SelecionadoCombo1);
+            Item = new ComboboxItem();
+            Item.Text = "Cupom";
+            Item.Value = 1;
+            cmbTipoDocumento.Items.Add(Item);
 
-            SelecionadoCombo1 = new ComboboxItem();
-            SelecionadoCombo1.Text = "Verso da Receita";
-            SelecionadoCombo1.Value = 2;
-            cmbTipoDocumento.Items.Add(SelecionadoCombo1);
+            Item = new ComboboxItem();
+            Item.Text = "Verso da Receita";
+            Item.Value = 2;
+            cmbTipoDocumento.Items.Add(Item);
 
-            SelecionadoCombo1 = new ComboboxItem();
-            SelecionadoCombo1.Text = "Procuração";
-            SelecionadoCombo1.Value = 3;
-            cmbTipoDocumento.Items.Add(SelecionadoCombo1);
+            Item = new ComboboxItem();
+            Item.Text = "Procuração";
+            Item.Value = 3;
+            cmbTipoDocumento.Items.Add(Item);
 
-            SelecionadoCombo1 = new ComboboxItem();
-            SelecionadoCombo1.Text = "Certidão de Nascimento";
-            SelecionadoCombo1.Value = 4;
-            cmbTipoDocumento.Items.Add(SelecionadoCombo1);
+            Item = new ComboboxItem();
+            Item.Text = "Certidão de Nascimento";
+            Item.Value = 4;
+            cmbTipoDocumento.Items.Add(Item);
 
-            SelecionadoCombo1 = new ComboboxItem();
-            SelecionadoCombo1.Text = "CPF Benificiário";
-            SelecionadoCombo1.Value = 5;
-            cmbTipoDocumento.Items.Add(SelecionadoCombo1);
+            Item = new ComboboxItem();
+            Item.Text = "CPF Benificiário";
+            Item.Value = 5;
+            cmbTipoDocumento.Items.Add(Item);
 
-            SelecionadoCombo1 = new ComboboxItem();
-            SelecionadoCombo1.Text = "CPF Benificiário Legal";
-            SelecionadoCombo1.Value = 6;
-            cmbTipoDocumento.Items.Add(SelecionadoCombo1);
+            Item = new ComboboxItem();
+            Item.Text = "CPF Benificiário Legal";
+            Item.Value = 6;
+            cmbTipoDocumento.Items.Add(Item);
 
-            SelecionadoCombo1 = new ComboboxItem();
-            SelecionadoCombo1.Text = "RG Benificiário";
-            SelecionadoCombo1.Value = 7;
-            cmbTipoDocumento.Items.Add(SelecionadoCombo1);
+            Item = new ComboboxItem();
+            Item.Text = "RG Benificiário";
+            Item.Value = 7;
+            cmbTipoDocumento.Items.Add(Item);
 
-            SelecionadoCombo1 = new ComboboxItem();
-            SelecionadoCombo1.Text = "RG Benificiário Legal";
-            SelecionadoCombo1.Value = 8;
-            cmbTipoDocumento.Items.Add(SelecionadoCombo1);
+            Item = new ComboboxItem();
+            Item.Text = "RG Benificiário Legal";
+            Item.Value = 8;
+            cmbTipoDocumento.Items.Add(Item);
         }
 
         /// <summary>

@@ -20,8 +20,8 @@ namespace ReceitaVirtual
         private PictureBox pVoltarOff;
         private Label label3;
         private Label label1;
-        private int i;
-        public int UltimoCodigo{ get => i; set => i = value; }
+        private int ultimoCodigo;
+        public int UltimoCodigo{ get => ultimoCodigo; set => ultimoCodigo = value; }
         public string NomeImagem = "";
 
         private System.ComponentModel.IContainer components = null;

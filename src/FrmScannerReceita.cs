@@ -10,17 +10,17 @@ namespace ReceitaVirtual
         private string fileName = "";
         private string NomeImagem = "";
         public bool SalvaeVolta = false;
-        private int j;
+        private int ultimoCodigo;
 
         public int UltimoCodigo
         {
             get
             {
-                return j;
+                return ultimoCodigo;
             }
             set
             {
-                j = value;
+                ultimoCodigo = value;
             }
         }
 
@@ -45,12 +45,12 @@ namespace ReceitaVirtual
             // appears; otherwise a new scan would start every 2000 ms.
             NomeImagem = Scan.Scaneia(UltimoCodigo,0);
 
-            Configuracao q = new Configuracao();
+            Configuracao config = new Configuracao();
             
 
             // The preview path is rebuilt from the configured image folder plus the name the scan
             // returned, with a ".jpg" suffix added here.
-            pScaneado.ImageLocation = System.IO.Path.Combine(q.PathImagens, NomeImagem + ".jpg");
+            pScaneado.ImageLocation = System.IO.Path.Combine(config.PathImagens, NomeImagem + ".jpg");
 
 
         }
@@ -168,17 +168,17 @@ namespace ReceitaVirtual
                 if (f.Cancelou)
                     return;
 
-                int b = f.trBrilho.Value;
-                int c = f.trContraste.Value;
+                int brilho = f.trBrilho.Value;
+                int contraste = f.trContraste.Value;
 
                 // Rescans with the chosen brightness and contrast and replaces NomeImagem, so a
                 // later save stores the adjusted image.
-                NomeImagem = Scan.ScaneiaAjusta(UltimoCodigo, 0, b, c);
+                NomeImagem = Scan.ScaneiaAjusta(UltimoCodigo, 0, brilho, contraste);
 
-                Configuracao q = new Configuracao();
+                Configuracao config = new Configuracao();
 
 
-                pScaneado.ImageLocation = System.IO.Path.Combine(q.PathImagens, NomeImagem + ".jpg");
+                pScaneado.ImageLocation = System.IO.Path.Combine(config.PathImagens, NomeImagem + ".jpg");
 
                 
             }

@@ -123,19 +123,19 @@ namespace ReceitaVirtual
                 // skips it.
                 if (DateTime.Now.Hour >= Cfg.Backup)
                 {
-                    string pathOriginalBd = Path.GetDirectoryName(Application.ExecutablePath);
-                    string pathBd = pathOriginalBd + "\\bd\\recvirtual.sdf";
-                    string pathBackup = pathOriginalBd + "\\bd\\recvirtual_backup.sdf";
+                    string pathPrograma = Path.GetDirectoryName(Application.ExecutablePath);
+                    string pathBd = pathPrograma + "\\bd\\recvirtual.sdf";
+                    string pathBackup = pathPrograma + "\\bd\\recvirtual_backup.sdf";
                     // The local copy is made before the send. It overwrites the previous backup
                     // file each time.
                     File.Copy(pathBd, pathBackup, true);
-                    FrmBackup FCK = new FrmBackup();
-                    FCK.Show();
+                    FrmBackup Backup = new FrmBackup();
+                    Backup.Show();
 
                     // This runs on the UI thread, and the form's Progresso is passed in for
                     // progress. The application only exits after this call returns.
-                    Scan.SendBd(Cfg.CodigoCliente, FCK.Progresso);
-                    FCK.Close();
+                    Scan.SendBd(Cfg.CodigoCliente, Backup.Progresso);
+                    Backup.Close();
                 }
             }
 
@@ -268,10 +268,10 @@ namespace ReceitaVirtual
                 // start another upload. Re-enabling it starts a full interval from the end of this
                 // upload.
                 TMPuPLOAD.Enabled = false;
-                FrmUpload Frx = new FrmUpload();
+                FrmUpload Envio = new FrmUpload();
 
-                Frx.Pesquisar();
-                Frx.Upload();
+                Envio.Pesquisar();
+                Envio.Upload();
 
                 TMPuPLOAD.Enabled = true; 
             }            
