@@ -158,7 +158,7 @@ namespace ReceitaVirtual
             this.Name = "FrmAjuste";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Login";
-            this.Load += new System.EventHandler(this.FrmLogin_Load);
+            this.Load += new System.EventHandler(this.FrmAjuste_Load);
             ((System.ComponentModel.ISupportInitialize)(this.trContraste)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.trBrilho)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pLoginOn)).EndInit();

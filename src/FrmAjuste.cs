@@ -20,7 +20,7 @@ namespace ReceitaVirtual
         /// <summary>
         /// The sliders start at the brightness and contrast saved in CONFIG.
         /// </summary>
-        private void FrmLogin_Load(object sender, EventArgs e)
+        private void FrmAjuste_Load(object sender, EventArgs e)
         {
             Configuracao Cfg = new Configuracao();
             trBrilho.Value = Cfg.Brilho;

@@ -176,7 +176,7 @@ namespace ReceitaVirtual
             this.Text = "Receita Virtual";
             this.Activated += new System.EventHandler(this.FrmScanner_Activated);
             this.Load += new System.EventHandler(this.FrmScanner_Load);
-            this.DoubleClick += new System.EventHandler(this.FrmScannerReceita_DoubleClick);
+            this.DoubleClick += new System.EventHandler(this.FrmAltera_DoubleClick);
             ((System.ComponentModel.ISupportInitialize)(this.pScaneado)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pSalvaEVoltaOff)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pSalvaEVoltaOn)).EndInit();

@@ -132,7 +132,7 @@ namespace ReceitaVirtual
         /// <summary>
         /// The form has no border or title bar, so a double-click is the only way to minimize it.
         /// </summary>
-        private void FrmScannerReceita_DoubleClick(object sender, EventArgs e)
+        private void FrmAltera_DoubleClick(object sender, EventArgs e)
         {
             this.WindowState = FormWindowState.Minimized;
         }

@@ -29,7 +29,7 @@ namespace ReceitaVirtual
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmDocumentos));
-            this.btBuscaFolder = new System.Windows.Forms.Button();
+            this.btFechar = new System.Windows.Forms.Button();
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.TxtDescricao = new System.Windows.Forms.TextBox();
@@ -43,18 +43,18 @@ namespace ReceitaVirtual
             this.button3 = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
-            // btBuscaFolder
+            // btFechar
             // 
-            this.btBuscaFolder.BackColor = System.Drawing.Color.FromArgb(160, 0, 0);
-            this.btBuscaFolder.Font = new System.Drawing.Font("WallStreet", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btBuscaFolder.ForeColor = System.Drawing.Color.White;
-            this.btBuscaFolder.Location = new System.Drawing.Point(23, 341);
-            this.btBuscaFolder.Name = "btBuscaFolder";
-            this.btBuscaFolder.Size = new System.Drawing.Size(99, 32);
-            this.btBuscaFolder.TabIndex = 29;
-            this.btBuscaFolder.Text = "FECHAR";
-            this.btBuscaFolder.UseVisualStyleBackColor = false;
-            this.btBuscaFolder.Click += new System.EventHandler(this.btBuscaFolder_Click);
+            this.btFechar.BackColor = System.Drawing.Color.FromArgb(160, 0, 0);
+            this.btFechar.Font = new System.Drawing.Font("WallStreet", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btFechar.ForeColor = System.Drawing.Color.White;
+            this.btFechar.Location = new System.Drawing.Point(23, 341);
+            this.btFechar.Name = "btFechar";
+            this.btFechar.Size = new System.Drawing.Size(99, 32);
+            this.btFechar.TabIndex = 29;
+            this.btFechar.Text = "FECHAR";
+            this.btFechar.UseVisualStyleBackColor = false;
+            this.btFechar.Click += new System.EventHandler(this.btFechar_Click);
             // 
             // label1
             // 
@@ -191,14 +191,14 @@ namespace ReceitaVirtual
             this.Controls.Add(this.label8);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.label1);
-            this.Controls.Add(this.btBuscaFolder);
+            this.Controls.Add(this.btFechar);
             this.DoubleBuffered = true;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "FrmDocumentos";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Receita Virtual";
-            this.Load += new System.EventHandler(this.FrmAviso_Load);
+            this.Load += new System.EventHandler(this.FrmDocumentos_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
 

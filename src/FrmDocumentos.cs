@@ -14,7 +14,7 @@ namespace ReceitaVirtual
     // ReSharper disable once RedundantExtendsListEntry
     public partial class FrmDocumentos : Form
     {
-        private Button btBuscaFolder;
+        private Button btFechar;
         private Label label1;
         private Label label2;
         private TextBox TxtDescricao;
@@ -39,12 +39,12 @@ namespace ReceitaVirtual
 
         
 
-        private void btBuscaFolder_Click(object sender, EventArgs e)
+        private void btFechar_Click(object sender, EventArgs e)
         {
             Close();
         }
 
-        private void FrmAviso_Load(object sender, EventArgs e)
+        private void FrmDocumentos_Load(object sender, EventArgs e)
         {
             Pesquisa();
         }

@@ -26,7 +26,7 @@ namespace ReceitaVirtual {
             
         }
 
-        private void pictureBox1_Click(object sender, EventArgs e) {
+        private void pLoginOff_Click(object sender, EventArgs e) {
 
         }
 
@@ -260,7 +260,7 @@ namespace ReceitaVirtual {
             this.pLoginOff.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
             this.pLoginOff.TabIndex = 5;
             this.pLoginOff.TabStop = false;
-            this.pLoginOff.Click += new System.EventHandler(this.pictureBox1_Click);
+            this.pLoginOff.Click += new System.EventHandler(this.pLoginOff_Click);
             this.pLoginOff.MouseEnter += new System.EventHandler(this.pLoginOff_MouseEnter);
             // 
             // pCancelOff

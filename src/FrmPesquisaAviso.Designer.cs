@@ -433,8 +433,8 @@ namespace ReceitaVirtual
             this.Name = "FrmPesquisaAviso";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Receita Virtual";
-            this.Load += new System.EventHandler(this.FrmPesquisa_Load);
-            this.DoubleClick += new System.EventHandler(this.FrmPesquisa_DoubleClick);
+            this.Load += new System.EventHandler(this.FrmPesquisaAviso_Load);
+            this.DoubleClick += new System.EventHandler(this.FrmPesquisaAviso_DoubleClick);
             ((System.ComponentModel.ISupportInitialize)(this.pVoltarOn)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pVoltarOff)).EndInit();
             this.ResumeLayout(false);

@@ -443,7 +443,7 @@ namespace ReceitaVirtual
         /// <summary>
         /// A MonthCalendar starts with today selected, so both boxes open on today's date.
         /// </summary>
-        private void FrmPesquisa_Load(object sender, EventArgs e)
+        private void FrmPesquisaAviso_Load(object sender, EventArgs e)
         {
             TxtDate.Text = Calendario.SelectionRange.Start.ToString("dd/MM/yyyy");
             TxtDataFim.Text = Calendario2.SelectionRange.Start.ToString("dd/MM/yyyy");
@@ -462,7 +462,7 @@ namespace ReceitaVirtual
         /// <summary>
         /// The form has no border or title bar, and double-clicking its surface minimises it.
         /// </summary>
-        private void FrmPesquisa_DoubleClick(object sender, EventArgs e)
+        private void FrmPesquisaAviso_DoubleClick(object sender, EventArgs e)
         {
             this.WindowState = FormWindowState.Minimized;
         }

@@ -33,7 +33,7 @@ namespace ReceitaVirtual
             this.pSuporteOn = new System.Windows.Forms.PictureBox();
             this.lbNome = new System.Windows.Forms.Label();
             this.lbCodigo = new System.Windows.Forms.Label();
-            this.TMPuPLOAD = new System.Windows.Forms.Timer(this.components);
+            this.TimerUpload = new System.Windows.Forms.Timer(this.components);
             this.label3 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.TimerVersao = new System.Windows.Forms.Timer(this.components);
@@ -261,10 +261,10 @@ namespace ReceitaVirtual
             this.lbCodigo.Text = "00001";
             this.lbCodigo.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // TMPuPLOAD
+            // TimerUpload
             // 
-            this.TMPuPLOAD.Interval = 10000;
-            this.TMPuPLOAD.Tick += new System.EventHandler(this.TMPuPLOAD_Tick);
+            this.TimerUpload.Interval = 10000;
+            this.TimerUpload.Tick += new System.EventHandler(this.TimerUpload_Tick);
             // 
             // label3
             // 
@@ -396,7 +396,7 @@ namespace ReceitaVirtual
         private System.Windows.Forms.PictureBox pSuporteOn;
         private System.Windows.Forms.Label lbNome;
         private System.Windows.Forms.Label lbCodigo;
-        public System.Windows.Forms.Timer TMPuPLOAD;
+        public System.Windows.Forms.Timer TimerUpload;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Timer TimerVersao;

@@ -172,26 +172,26 @@ namespace ReceitaVirtual
             switch (Cfg.Peridiocidade)
             {
                 case "A CADA HORA":
-                    TMPuPLOAD.Interval = 3600000;
+                    TimerUpload.Interval = 3600000;
                     break;
                 case "DE DUAS EM DUAS HORAS":
-                    TMPuPLOAD.Interval = 3600000 * 2;
+                    TimerUpload.Interval = 3600000 * 2;
                     break;
                 case "DE QUATRO EM QUATRO HORAS":
-                    TMPuPLOAD.Interval = 3600000 * 4;
+                    TimerUpload.Interval = 3600000 * 4;
                     break;
                 case "DE SEIS EM SEIS HORAS":
-                    TMPuPLOAD.Interval = 3600000 * 6;
+                    TimerUpload.Interval = 3600000 * 6;
                     break;
                 case "DE DOZE EM DOZE HORAS":
-                    TMPuPLOAD.Interval = 3600000 * 12;
+                    TimerUpload.Interval = 3600000 * 12;
                     break;
                 case "UMA VEZ AO DIA":
-                    TMPuPLOAD.Interval = 3600000 * 24;
+                    TimerUpload.Interval = 3600000 * 24;
                     break;
                 case "MANUAL":
-                    TMPuPLOAD.Interval = 3600000 * 24;
-                    TMPuPLOAD.Enabled = false;
+                    TimerUpload.Interval = 3600000 * 24;
+                    TimerUpload.Enabled = false;
                     break;
                 default:
                     break;
@@ -201,7 +201,7 @@ namespace ReceitaVirtual
             // period is "MANUAL".
             if (Cfg.EnviaWeb == "1")
             {
-                TMPuPLOAD.Enabled = true;
+                TimerUpload.Enabled = true;
             }            
         }
 
@@ -256,7 +256,7 @@ namespace ReceitaVirtual
             this.WindowState = FormWindowState.Minimized;
         }
 
-        private void TMPuPLOAD_Tick(object sender, EventArgs e)
+        private void TimerUpload_Tick(object sender, EventArgs e)
         {
             Configuracao Cfg = new Configuracao();
 
@@ -267,13 +267,13 @@ namespace ReceitaVirtual
                 // The timer is stopped while the search and upload run, so no second tick can
                 // start another upload. Re-enabling it starts a full interval from the end of this
                 // upload.
-                TMPuPLOAD.Enabled = false;
+                TimerUpload.Enabled = false;
                 FrmUpload Envio = new FrmUpload();
 
                 Envio.Pesquisar();
                 Envio.Upload();
 
-                TMPuPLOAD.Enabled = true; 
+                TimerUpload.Enabled = true; 
             }            
         }
 

@@ -72,7 +72,7 @@ namespace ReceitaVirtual.Tests
         {
             Banco.Novo("INSERT INTO IMAGENS (CD_RECEITA, IN_TIPO, NM_NOME) VALUES (1, 3, 'p1');");
             FrmDocumentos f = new FrmDocumentos();
-            Tela.Chama(f, "FrmAviso_Load");
+            Tela.Chama(f, "FrmDocumentos_Load");
             ListView lista = Tela.Campo<ListView>(f, "lstDocumentos");
             IntPtr janela = lista.Handle;
 
