@@ -118,8 +118,6 @@ namespace ReceitaVirtual {
 
         private void FrmLogin_Load(object sender, EventArgs e) {
 
-            bool Enviou = false;
-
             Configuracao C = new Configuracao();
 
             if (Scan.TemVersao()) {
@@ -131,7 +129,7 @@ namespace ReceitaVirtual {
                     startInfo.FileName = Application.StartupPath + @"\update.exe";
                     startInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
                     startInfo.CreateNoWindow = false;
-                    System.Diagnostics.Process processTemp = System.Diagnostics.Process.Start(startInfo);
+                    System.Diagnostics.Process.Start(startInfo);
 
                     Scan.RemoveTemVersao();
 
@@ -142,7 +140,6 @@ namespace ReceitaVirtual {
 
 
             if (Scan.ValidaFtp()) {
-                Enviou = false;
                 if (C.Backup == 0) {
 
                     string pathPrograma = Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);

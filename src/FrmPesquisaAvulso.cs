@@ -55,25 +55,25 @@ namespace ReceitaVirtual
             // which value is opened here.
             string NomeImagem = lstPesquisa.SelectedItems[0].SubItems[4].Text;
 
-            Form FFrmImagem = new FrmImagem();
-            (FFrmImagem as FrmImagem).NomeImagem = NomeImagem;
-            (FFrmImagem as FrmImagem).CodigoReceita = Convert.ToInt32(lstPesquisa.SelectedItems[0].SubItems[1].Text);
+            FrmImagem frm = new FrmImagem();
+            frm.NomeImagem = NomeImagem;
+            frm.CodigoReceita = Convert.ToInt32(lstPesquisa.SelectedItems[0].SubItems[1].Text);
             // A row painted LightGray opens the image with Vencida set.
             if (lstPesquisa.SelectedItems[0].BackColor == Color.LightGray)
             {
-                (FFrmImagem as FrmImagem).Vencida = true;
+                frm.Vencida = true;
             }
 
-            (FFrmImagem as FrmImagem).CarregaImagem();
+            frm.CarregaImagem();
 
-            (FFrmImagem as FrmImagem).pNovaOff.Visible = false;
-            (FFrmImagem as FrmImagem).pNovaOn.Visible = false;
+            frm.pNovaOff.Visible = false;
+            frm.pNovaOn.Visible = false;
 
             // ShowDialog blocks until the image form closes, so this form stays hidden for exactly
             // that time.
             this.Hide();
-            FFrmImagem.ShowDialog();
-            FFrmImagem.Dispose();
+            frm.ShowDialog();
+            frm.Dispose();
             this.Show();
         }
 

@@ -10,8 +10,8 @@ namespace ReceitaVirtual
         /// Image file name as produced by Scan, without folder or ".jpg". It stays empty until the
         /// first timer tick, so a save clicked before that passes an empty name.
         /// </summary>
-        private string fileName = "";
         private string NomeImagem = "";
+        private string fileName = "";
         private int ultimoCodigo;
         public int UltimoCodigo
         {
