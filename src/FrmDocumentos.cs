@@ -303,27 +303,7 @@ namespace ReceitaVirtual
             }
             else
             {
-                Configuracao Cfg = new Configuracao();
-                if (Cfg.UsaSql == 0)
-                {
-                    SqlCeConnection txtCon = new SqlCeConnection(Scan.GetStrConnect());
-                    txtCon.Open();
-                    SqlCeCommand txtSQL = txtCon.CreateCommand();
-                    txtSQL.CommandText = "DELETE FROM DOCUMENTOS WHERE CODIGO=@codigo";
-                    txtSQL.Parameters.AddWithValue("@codigo", Convert.ToInt32(TxTCod.Text));
-                    txtSQL.ExecuteNonQuery();
-                    txtCon.Close();
-                }
-                else
-                {
-                    SqlConnection txtCon = new SqlConnection(Scan.GetStrConnect());
-                    txtCon.Open();
-                    SqlCommand txtSQL = txtCon.CreateCommand();
-                    txtSQL.CommandText = "DELETE FROM DOCUMENTOS WHERE CODIGO=@codigo";
-                    txtSQL.Parameters.AddWithValue("@codigo", Convert.ToInt32(TxTCod.Text));
-                    txtSQL.ExecuteNonQuery();
-                    txtCon.Close();
-                }
+                Scan.Executa("DELETE FROM DOCUMENTOS WHERE CODIGO=@codigo", "@codigo", Convert.ToInt32(TxTCod.Text));
                 Pesquisa();
                 TxTCod.Text = "";
                 TxtDescricao.Text = "";
